@@ -1,0 +1,96 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Company.NetSDK {
+
+	/// <summary>
+	/// Pairs a wall ID with a name; both are Java fields reached through JNI on every access.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/company/NetSDK/SDK_IN_WM_LOAD_COLLECTION", DoNotGenerateAcw=true)]
+	public class SDK_IN_WM_LOAD_COLLECTION : global::Java.Lang.Object, global::Java.IO.ISerializable {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/company/NetSDK/SDK_IN_WM_LOAD_COLLECTION", typeof (SDK_IN_WM_LOAD_COLLECTION));
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected SDK_IN_WM_LOAD_COLLECTION (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDK_IN_WM_LOAD_COLLECTION']/field[@name='nMonitorWallID']"
+		[Register ("nMonitorWallID")]
+		public int NMonitorWallID {
+			get {
+				return _members.InstanceFields.GetInt32Value ("nMonitorWallID.I", this);
+			}
+			set {
+				_members.InstanceFields.SetValue ("nMonitorWallID.I", this, value);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDK_IN_WM_LOAD_COLLECTION']/field[@name='pszName']"
+		[Register ("pszName")]
+		public string PszName {
+			get {
+				global::Java.Interop.JniObjectReference value = _members.InstanceFields.GetObjectValue ("pszName.Ljava/lang/String;", this);
+				// TransferLocalRef lets GetString release the local reference once the text is
+				// copied.
+				return global::Android.Runtime.JNIEnv.GetString (value.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				// A null name is stored as a null Java reference rather than an empty string.
+				IntPtr value_jnirefval = global::Android.Runtime.JNIEnv.NewString (value);
+				try {
+					_members.InstanceFields.SetValue ("pszName.Ljava/lang/String;", this, new global::Java.Interop.JniObjectReference (value_jnirefval));
+				} finally {
+					// Released in finally so an exception from SetValue does not leak a local
+					// reference.
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (value_jnirefval);
+				}
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDK_IN_WM_LOAD_COLLECTION']/constructor[@name='SDK_IN_WM_LOAD_COLLECTION' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe SDK_IN_WM_LOAD_COLLECTION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				// Creation is split into start and finish so the managed peer is registered before
+				// the Java constructor completes.
+				var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+			} finally {
+			}
+		}
+
+	}
+}

@@ -1,0 +1,110 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Company.NetSDK
+{
+    /// <summary>
+    /// Input record for adding a camera to a logical device; both fields are read and written
+    /// directly on the Java object, with no copy held here.
+    /// </summary>
+    [Register("com/company/NetSDK/SDK_LOGIC_BYDEVICE_ADD_CAMERA_PARAM", DoNotGenerateAcw = true)]
+    public class SDK_LOGIC_BYDEVICE_ADD_CAMERA_PARAM : Java.Lang.Object, Java.IO.ISerializable
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/company/NetSDK/SDK_LOGIC_BYDEVICE_ADD_CAMERA_PARAM", typeof(SDK_LOGIC_BYDEVICE_ADD_CAMERA_PARAM));
+
+        [Register("nChannel")]
+        public int NChannel
+        {
+            get
+            {
+                // Each read crosses JNI, so reading inside a tight loop costs a native call every
+                // time.
+                return _members.InstanceFields.GetInt32Value("nChannel.I", this);
+            }
+            set
+            {
+                _members.InstanceFields.SetValue("nChannel.I", this, value);
+            }
+        }
+
+        [Register("nUniqueChannel")]
+        public int NUniqueChannel
+        {
+            get
+            {
+                // This key must match the Java field name and its int signature exactly, or the
+                // lookup fails at run time.
+                return _members.InstanceFields.GetInt32Value("nUniqueChannel.I", this);
+            }
+            set
+            {
+                _members.InstanceFields.SetValue("nUniqueChannel.I", this, value);
+            }
+        }
+
+        /// <summary>
+        /// Raw class handle for use by other binding code; it is owned by the member cache and must
+        /// not be freed.
+        /// </summary>
+        internal static IntPtr class_ref
+        {
+            get
+            {
+                return _members.JniPeerType.PeerReference.Handle;
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override JniPeerMembers JniPeerMembers
+        {
+            get
+            {
+                return _members;
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass
+        {
+            get
+            {
+                return _members.JniPeerType.PeerReference.Handle;
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override Type ThresholdType
+        {
+            get
+            {
+                return _members.ManagedPeerType;
+            }
+        }
+
+        protected SDK_LOGIC_BYDEVICE_ADD_CAMERA_PARAM(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        [Register(".ctor", "()V", "")]
+        public SDK_LOGIC_BYDEVICE_ADD_CAMERA_PARAM()
+            : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            // If a peer handle already exists, the Java constructor is not run again.
+            if (Handle != IntPtr.Zero)
+                return;
+
+            // Start, set the handle, then finish; this order lets the Java constructor reach this
+            // peer.
+            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
+            SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
+            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
+        }
+    }
+}
