@@ -104,7 +104,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public ALARM_LOST_RECORD() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_LOST_RECORD() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass registered with Java may already have created the Java object, in which
             // case a second instance must not be built.

@@ -86,7 +86,7 @@ namespace Com.Company.NetSDK
         /// set.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public ALARM_MAC_COLLISION_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_MAC_COLLISION_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means a derived constructor already bound a Java object.
             if (Handle != IntPtr.Zero)

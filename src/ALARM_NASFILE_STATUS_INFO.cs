@@ -187,7 +187,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public ALARM_NASFILE_STATUS_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_NASFILE_STATUS_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skip creation if a derived type already produced the Java peer.
             if (Handle != IntPtr.Zero)

@@ -77,7 +77,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public ALARM_NAS_APK_INSTALL_REQUEST_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_NAS_APK_INSTALL_REQUEST_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the Java object already exists, so none is created again.
             if (Handle != IntPtr.Zero)

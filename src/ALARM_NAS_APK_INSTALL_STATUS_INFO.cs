@@ -138,7 +138,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public ALARM_NAS_APK_INSTALL_STATUS_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_NAS_APK_INSTALL_STATUS_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Avoids creating a second Java object when a subclass has set the handle.
             if (Handle != IntPtr.Zero)

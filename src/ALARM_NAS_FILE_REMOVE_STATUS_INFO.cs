@@ -137,7 +137,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public ALARM_NAS_FILE_REMOVE_STATUS_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_NAS_FILE_REMOVE_STATUS_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Return early when a derived peer already owns a Java instance.
             if (Handle != IntPtr.Zero)

@@ -162,7 +162,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public ALARM_PTZ_LOCATION_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_PTZ_LOCATION_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass or the runtime may already have set a handle, in which case no second
             // Java object is created.

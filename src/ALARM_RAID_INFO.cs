@@ -84,7 +84,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public ALARM_RAID_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_RAID_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips Java allocation when a handle is already present.
             if (Handle != IntPtr.Zero)

@@ -56,7 +56,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public ALARM_RECORDING_CHANGED() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_RECORDING_CHANGED() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Creates nothing when the base call has already attached a handle.
             if (Handle != IntPtr.Zero)

@@ -65,7 +65,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public ALARM_RECORD_FAILED_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_RECORD_FAILED_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle set earlier means the Java peer already exists.
             if (Handle != IntPtr.Zero)

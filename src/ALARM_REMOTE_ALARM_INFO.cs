@@ -65,7 +65,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public ALARM_REMOTE_ALARM_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_REMOTE_ALARM_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Prevents a second Java object when a handle is already set.
             if (Handle != IntPtr.Zero)

@@ -177,7 +177,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public ALARM_SCADA_DEV_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe ALARM_SCADA_DEV_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips allocation when a handle already exists.
             if (Handle != IntPtr.Zero)

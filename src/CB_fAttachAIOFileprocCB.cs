@@ -14,4 +14,106 @@ namespace Com.Company.NetSDK
 		void Invoke (long p0, NET_CB_AIOFILEPROC p1, byte[] p2, int p3);
 
 	}
+
+	[global::Android.Runtime.Register ("com/company/NetSDK/CB_fAttachAIOFileprocCB", DoNotGenerateAcw=true)]
+	internal class ICB_fAttachAIOFileprocCBInvoker : global::Java.Lang.Object, global::Com.Company.NetSDK.ICB_fAttachAIOFileprocCB {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/company/NetSDK/CB_fAttachAIOFileprocCB", typeof (ICB_fAttachAIOFileprocCBInvoker));
+
+		static nint java_class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override nint ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		nint class_ref;
+
+		public static global::Com.Company.NetSDK.ICB_fAttachAIOFileprocCB GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.ICB_fAttachAIOFileprocCB> (handle, transfer)!;
+		}
+
+		static nint Validate (nint handle)
+		{
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.company.NetSDK.CB_fAttachAIOFileprocCB"));
+			return handle;
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != System.IntPtr.Zero)
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = System.IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ICB_fAttachAIOFileprocCBInvoker (nint handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			nint local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+			class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static global::System.Delegate? cb_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI;
+#pragma warning disable 0169
+		static global::System.Delegate GetInvoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBIHandler ()
+		{
+			if (cb_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI == null)
+				cb_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPJLLI_V (n_Invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI));
+			return cb_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI;
+		}
+
+		static void n_Invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI (nint jnienv, nint native__this, long p0, nint native_p1, nint native_p2, int p3)
+		{
+			global::Com.Company.NetSDK.ICB_fAttachAIOFileprocCB __this = global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.ICB_fAttachAIOFileprocCB> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Company.NetSDK.NET_CB_AIOFILEPROC? p1 = global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_CB_AIOFILEPROC> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			__this.Invoke (p0, p1, p2, p3);
+			// Writes the handler made into the managed copy go back into the Java array.
+			if (p2 != null)
+				global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI;
+		public unsafe void Invoke (long p0, NET_CB_AIOFILEPROC p1, byte[] p2, int p3)
+		{
+			if (id_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI == IntPtr.Zero)
+				id_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI = JNIEnv.GetMethodID (class_ref, "invoke", "(JLcom/company/NetSDK/NET_CB_AIOFILEPROC;[BI)V");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (native_p2);
+			__args [3] = new JValue (p3);
+			JNIEnv.CallVoidMethod (Handle, id_invoke_JLcom_company_NetSDK_NET_CB_AIOFILEPROC_arrayBI, __args);
+			if (p2 != null) {
+				JNIEnv.CopyArray (native_p2, p2);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+	}
 }

@@ -14,4 +14,95 @@ namespace Com.Company.NetSDK
 		void Invoke (long p0, int p1, int p2);
 
 	}
+
+	[global::Android.Runtime.Register ("com/company/NetSDK/CB_fDownLoadPosCallBack", DoNotGenerateAcw=true)]
+	internal class ICB_fDownLoadPosCallBackInvoker : global::Java.Lang.Object, global::Com.Company.NetSDK.ICB_fDownLoadPosCallBack {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/company/NetSDK/CB_fDownLoadPosCallBack", typeof (ICB_fDownLoadPosCallBackInvoker));
+
+		static nint java_class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override nint ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		nint class_ref;
+
+		public static global::Com.Company.NetSDK.ICB_fDownLoadPosCallBack GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.ICB_fDownLoadPosCallBack> (handle, transfer)!;
+		}
+
+		static nint Validate (nint handle)
+		{
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.company.NetSDK.CB_fDownLoadPosCallBack"));
+			return handle;
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != System.IntPtr.Zero)
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = System.IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ICB_fDownLoadPosCallBackInvoker (nint handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			nint local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+			class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static global::System.Delegate? cb_invoke_JII;
+#pragma warning disable 0169
+		static global::System.Delegate GetInvoke_JIIHandler ()
+		{
+			if (cb_invoke_JII == null)
+				cb_invoke_JII = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPJII_V (n_Invoke_JII));
+			return cb_invoke_JII;
+		}
+
+		static void n_Invoke_JII (nint jnienv, nint native__this, long p0, int p1, int p2)
+		{
+			global::Com.Company.NetSDK.ICB_fDownLoadPosCallBack __this = global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.ICB_fDownLoadPosCallBack> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.Invoke (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_invoke_JII;
+		public unsafe void Invoke (long p0, int p1, int p2)
+		{
+			if (id_invoke_JII == IntPtr.Zero)
+				id_invoke_JII = JNIEnv.GetMethodID (class_ref, "invoke", "(JII)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_invoke_JII, __args);
+		}
+
+	}
 }

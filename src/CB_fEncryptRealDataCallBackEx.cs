@@ -14,4 +14,104 @@ namespace Com.Company.NetSDK
 		void Invoke (long p0, byte[] p1, int p2);
 
 	}
+
+	[global::Android.Runtime.Register ("com/company/NetSDK/CB_fEncryptRealDataCallBackEx", DoNotGenerateAcw=true)]
+	internal class ICB_fEncryptRealDataCallBackExInvoker : global::Java.Lang.Object, global::Com.Company.NetSDK.ICB_fEncryptRealDataCallBackEx {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/company/NetSDK/CB_fEncryptRealDataCallBackEx", typeof (ICB_fEncryptRealDataCallBackExInvoker));
+
+		static nint java_class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override nint ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		nint class_ref;
+
+		public static global::Com.Company.NetSDK.ICB_fEncryptRealDataCallBackEx GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.ICB_fEncryptRealDataCallBackEx> (handle, transfer)!;
+		}
+
+		static nint Validate (nint handle)
+		{
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.company.NetSDK.CB_fEncryptRealDataCallBackEx"));
+			return handle;
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != System.IntPtr.Zero)
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = System.IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ICB_fEncryptRealDataCallBackExInvoker (nint handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			nint local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+			class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static global::System.Delegate? cb_invoke_JarrayBI;
+#pragma warning disable 0169
+		static global::System.Delegate GetInvoke_JarrayBIHandler ()
+		{
+			if (cb_invoke_JarrayBI == null)
+				cb_invoke_JarrayBI = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPJLI_V (n_Invoke_JarrayBI));
+			return cb_invoke_JarrayBI;
+		}
+
+		static void n_Invoke_JarrayBI (nint jnienv, nint native__this, long p0, nint native_p1, int p2)
+		{
+			global::Com.Company.NetSDK.ICB_fEncryptRealDataCallBackEx __this = global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.ICB_fEncryptRealDataCallBackEx> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			byte[]? p1 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (byte));
+			__this.Invoke (p0, p1, p2);
+			// Writes the handler made into the managed copy go back into the Java array.
+			if (p1 != null)
+				global::Android.Runtime.JNIEnv.CopyArray (p1, native_p1);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_invoke_JarrayBI;
+		public unsafe void Invoke (long p0, byte[] p1, int p2)
+		{
+			if (id_invoke_JarrayBI == IntPtr.Zero)
+				id_invoke_JarrayBI = JNIEnv.GetMethodID (class_ref, "invoke", "(J[BI)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_invoke_JarrayBI, __args);
+			if (p1 != null) {
+				JNIEnv.CopyArray (native_p1, p1);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+	}
 }

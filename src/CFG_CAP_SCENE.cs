@@ -398,7 +398,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public CFG_CAP_SCENE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CFG_CAP_SCENE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass or activation path may already have set a handle during base
             // construction; in that case creating a second Java object would orphan the first.

@@ -138,7 +138,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public CFG_CAP_VIDEOINPUT_INFO_EX() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CFG_CAP_VIDEOINPUT_INFO_EX() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // This skips creating a new Java object when a handle was already assigned during base
             // construction.

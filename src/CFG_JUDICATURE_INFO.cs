@@ -49,7 +49,7 @@ namespace Com.Company.NetSDK {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public CFG_JUDICATURE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CFG_JUDICATURE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -140,10 +140,10 @@ namespace Com.Company.NetSDK {
 		[Register ("stuCustomCases")]
 		public IList<CFG_CUSTOMCASE> StuCustomCases {
 			get {
-				JniObjectReference field = _members.InstanceFields.GetObjectValue ("stuCustomCases.[Lcom/company/NetSDK/CFG_CUSTOMCASE;", this);
+				JniObjectReference @field = _members.InstanceFields.GetObjectValue ("stuCustomCases.[Lcom/company/NetSDK/CFG_CUSTOMCASE;", this);
 				// Each read returns a fresh managed copy of the Java array, so editing the
 				// returned list does not change the field until it is assigned back.
-				return JavaArray<CFG_CUSTOMCASE>.FromJniHandle (field.Handle, JniHandleOwnership.TransferLocalRef);
+				return JavaArray<CFG_CUSTOMCASE>.FromJniHandle (@field.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// A null list becomes a zero handle, which stores null into the Java field.
@@ -161,10 +161,10 @@ namespace Com.Company.NetSDK {
 		[Register ("stuStartTime")]
 		public CFG_NET_TIME StuStartTime {
 			get {
-				JniObjectReference field = _members.InstanceFields.GetObjectValue ("stuStartTime.Lcom/company/NetSDK/CFG_NET_TIME;", this);
+				JniObjectReference @field = _members.InstanceFields.GetObjectValue ("stuStartTime.Lcom/company/NetSDK/CFG_NET_TIME;", this);
 				// TransferLocalRef lets GetObject take ownership of the field's local reference; a
 				// null field yields a null result.
-				return Java.Lang.Object.GetObject<CFG_NET_TIME> (field.Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<CFG_NET_TIME> (@field.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The setter stores a reference to the given Java object, not a copy, so later

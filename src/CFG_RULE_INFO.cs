@@ -59,7 +59,7 @@ namespace Com.Company.NetSDK {
 			get {
 				// The signature must name the nested class exactly, with the leading L and
 				// trailing semicolon, or the field lookup fails.
-				global::Java.Lang.Object lo = _members.InstanceFields.GetObjectValue ("stuRuleCommInfo.Lcom/company/NetSDK/CFG_RULE_COMM_INFO;", this);
+				var lo = _members.InstanceFields.GetObjectValue ("stuRuleCommInfo.Lcom/company/NetSDK/CFG_RULE_COMM_INFO;", this);
 				// The local reference from the read is handed to the wrapper, which may return an
 				// existing managed peer for the same Java object rather than a new one.
 				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.CFG_RULE_COMM_INFO> (lo.Handle, JniHandleOwnership.TransferLocalRef);

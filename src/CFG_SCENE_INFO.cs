@@ -63,7 +63,7 @@ namespace Com.Company.NetSDK {
 		[Register ("pnAlarmInChannels")]
 		public IList<int> PnAlarmInChannels {
 			get {
-				global::Java.Lang.Object lo = _members.InstanceFields.GetObjectValue ("pnAlarmInChannels.[I", this);
+				var lo = _members.InstanceFields.GetObjectValue ("pnAlarmInChannels.[I", this);
 				// The getter returns a wrapper over the Java array, so writes to the returned list
 				// may reach the Java field without calling the setter.
 				return global::Android.Runtime.JavaArray<int>.FromJniHandle (lo.Handle, JniHandleOwnership.TransferLocalRef);

@@ -49,7 +49,7 @@ namespace Com.Company.NetSDK {
 		[Register ("szCode")]
 		public IList<byte> SzCode {
 			get {
-				global::Java.Lang.Object lo = _members.InstanceFields.GetObjectValue ("szCode.[B", this);
+				var lo = _members.InstanceFields.GetObjectValue ("szCode.[B", this);
 				// Returns a wrapper over the Java byte array, so edits to the returned list may
 				// reach the field directly.
 				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (lo.Handle, JniHandleOwnership.TransferLocalRef);

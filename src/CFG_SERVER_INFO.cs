@@ -51,7 +51,7 @@ namespace Com.Company.NetSDK {
 		[Register ("szAddress")]
 		public IList<byte> SzAddress {
 			get {
-				global::Java.Lang.Object lo = _members.InstanceFields.GetObjectValue ("szAddress.[B", this);
+				var lo = _members.InstanceFields.GetObjectValue ("szAddress.[B", this);
 				// The local reference is handed to the array wrapper, so the caller must not free
 				// it.
 				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (lo.Handle, JniHandleOwnership.TransferLocalRef);

@@ -168,7 +168,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public CFG_VIDEO_TALK_PHONE_BASIC_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CFG_VIDEO_TALK_PHONE_BASIC_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass or the runtime may already have attached a Java peer; creating a second
             // one would orphan it.

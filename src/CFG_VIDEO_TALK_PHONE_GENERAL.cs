@@ -334,7 +334,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public CFG_VIDEO_TALK_PHONE_GENERAL() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CFG_VIDEO_TALK_PHONE_GENERAL() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a peer already exists, because a subclass or the runtime created one, it is kept
             // rather than replaced.

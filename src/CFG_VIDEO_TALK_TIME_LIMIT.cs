@@ -73,7 +73,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public CFG_VIDEO_TALK_TIME_LIMIT() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CFG_VIDEO_TALK_TIME_LIMIT() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creation when a Java peer is already attached, so no second Java object is
             // made.

@@ -77,7 +77,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public CFG_VSP_GAYS_ALARM_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CFG_VSP_GAYS_ALARM_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Keeps an already attached peer instead of creating another Java object.
             if (Handle != IntPtr.Zero)

@@ -15,4 +15,96 @@ namespace Com.Company.NetSDK
 		[Register ("invoke", "(JJII)V", "GetInvoke_JJIIHandler:Com.Company.NetSDK.ICB_fUpgradeCallBackInvoker, OBTELIX")]
 		void Invoke (long p0, long p1, int p2, int p3);
 	}
+
+	[global::Android.Runtime.Register ("com/company/NetSDK/CB_fUpgradeCallBack", DoNotGenerateAcw=true)]
+	internal class ICB_fUpgradeCallBackInvoker : global::Java.Lang.Object, global::Com.Company.NetSDK.ICB_fUpgradeCallBack {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/company/NetSDK/CB_fUpgradeCallBack", typeof (ICB_fUpgradeCallBackInvoker));
+
+		static nint java_class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override nint ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		nint class_ref;
+
+		public static global::Com.Company.NetSDK.ICB_fUpgradeCallBack GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.ICB_fUpgradeCallBack> (handle, transfer)!;
+		}
+
+		static nint Validate (nint handle)
+		{
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "com.company.NetSDK.CB_fUpgradeCallBack"));
+			return handle;
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE1006:Naming Styles", Justification = "Unable to change public API")]
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != System.IntPtr.Zero)
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = System.IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ICB_fUpgradeCallBackInvoker (nint handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			nint local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+			class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static global::System.Delegate? cb_invoke_JJII;
+#pragma warning disable 0169
+		static global::System.Delegate GetInvoke_JJIIHandler ()
+		{
+			if (cb_invoke_JJII == null)
+				cb_invoke_JJII = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPJJII_V (n_Invoke_JJII));
+			return cb_invoke_JJII;
+		}
+
+		static void n_Invoke_JJII (nint jnienv, nint native__this, long p0, long p1, int p2, int p3)
+		{
+			global::Com.Company.NetSDK.ICB_fUpgradeCallBack __this = global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.ICB_fUpgradeCallBack> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.Invoke (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_invoke_JJII;
+		public unsafe void Invoke (long p0, long p1, int p2, int p3)
+		{
+			if (id_invoke_JJII == IntPtr.Zero)
+				id_invoke_JJII = JNIEnv.GetMethodID (class_ref, "invoke", "(JJII)V");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			JNIEnv.CallVoidMethod (Handle, id_invoke_JJII, __args);
+		}
+
+	}
 }

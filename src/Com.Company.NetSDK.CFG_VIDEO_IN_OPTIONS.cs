@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Company.NetSDK {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.company.NetSDK']/class[@name='CFG_VIDEO_IN_OPTIONS']"
-	[global::Android.Runtime.Register ("com/company/NetSDK/CFG_VIDEO_IN_OPTIONS", DoNotGenerateAcw=true)]
 	public partial class CFG_VIDEO_IN_OPTIONS : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='CFG_VIDEO_IN_OPTIONS']/constructor[@name='CFG_VIDEO_IN_OPTIONS' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]

@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Com.Company.NetSDK {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.company.NetSDK']/class[@name='CFG_VIDEO_SOURCE_TYPE']"
-	[global::Android.Runtime.Register ("com/company/NetSDK/CFG_VIDEO_SOURCE_TYPE", DoNotGenerateAcw=true)]
 	public partial class CFG_VIDEO_SOURCE_TYPE : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='CFG_VIDEO_SOURCE_TYPE']/constructor[@name='CFG_VIDEO_SOURCE_TYPE' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]

@@ -792,7 +792,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='CtrlType']/constructor[@name='CtrlType' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public CtrlType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CtrlType () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This is the JNI signature of the Java no-argument constructor. It must match the
 			// "()V" in the Register attribute above.

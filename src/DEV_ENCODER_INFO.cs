@@ -15,56 +15,56 @@ namespace Com.Company.NetSDK {
 			// The "name.B" string is the JNI field name plus type signature; B is a Java byte,
 			// which is signed, so values above 127 read back negative here (a wire value of 200
 			// arrives as -56).
-			get { return this._members.InstanceFields.GetSByteValue ("bDevChnEnable.B", this); }
-			set { this._members.InstanceFields.SetValue ("bDevChnEnable.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("bDevChnEnable.B", this); }
+			set { _members.InstanceFields.SetValue ("bDevChnEnable.B", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("byConnType")]
 		public sbyte ByConnType {
-			get { return this._members.InstanceFields.GetSByteValue ("byConnType.B", this); }
-			set { this._members.InstanceFields.SetValue ("byConnType.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("byConnType.B", this); }
+			set { _members.InstanceFields.SetValue ("byConnType.B", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("byDecodePolicy")]
 		public sbyte ByDecodePolicy {
-			get { return this._members.InstanceFields.GetSByteValue ("byDecodePolicy.B", this); }
-			set { this._members.InstanceFields.SetValue ("byDecodePolicy.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("byDecodePolicy.B", this); }
+			set { _members.InstanceFields.SetValue ("byDecodePolicy.B", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("byDecoderID")]
 		public sbyte ByDecoderID {
-			get { return this._members.InstanceFields.GetSByteValue ("byDecoderID.B", this); }
-			set { this._members.InstanceFields.SetValue ("byDecoderID.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("byDecoderID.B", this); }
+			set { _members.InstanceFields.SetValue ("byDecoderID.B", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("byDeviceType")]
 		public sbyte ByDeviceType {
-			get { return this._members.InstanceFields.GetSByteValue ("byDeviceType.B", this); }
-			set { this._members.InstanceFields.SetValue ("byDeviceType.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("byDeviceType.B", this); }
+			set { _members.InstanceFields.SetValue ("byDeviceType.B", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("byManuFactory")]
 		public sbyte ByManuFactory {
-			get { return this._members.InstanceFields.GetSByteValue ("byManuFactory.B", this); }
-			set { this._members.InstanceFields.SetValue ("byManuFactory.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("byManuFactory.B", this); }
+			set { _members.InstanceFields.SetValue ("byManuFactory.B", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("bySnapMode")]
 		public sbyte BySnapMode {
-			get { return this._members.InstanceFields.GetSByteValue ("bySnapMode.B", this); }
-			set { this._members.InstanceFields.SetValue ("bySnapMode.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("bySnapMode.B", this); }
+			set { _members.InstanceFields.SetValue ("bySnapMode.B", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("byVideoInType")]
 		public sbyte ByVideoInType {
-			get { return this._members.InstanceFields.GetSByteValue ("byVideoInType.B", this); }
-			set { this._members.InstanceFields.SetValue ("byVideoInType.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("byVideoInType.B", this); }
+			set { _members.InstanceFields.SetValue ("byVideoInType.B", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("byWorkMode")]
 		public sbyte ByWorkMode {
-			get { return this._members.InstanceFields.GetSByteValue ("byWorkMode.B", this); }
-			set { this._members.InstanceFields.SetValue ("byWorkMode.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("byWorkMode.B", this); }
+			set { _members.InstanceFields.SetValue ("byWorkMode.B", this, value); }
 		}
 
 		/// <summary>
@@ -73,32 +73,32 @@ namespace Com.Company.NetSDK {
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("dwHttpPort")]
 		public int DwHttpPort {
-			get { return this._members.InstanceFields.GetInt32Value ("dwHttpPort.I", this); }
-			set { this._members.InstanceFields.SetValue ("dwHttpPort.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("dwHttpPort.I", this); }
+			set { _members.InstanceFields.SetValue ("dwHttpPort.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("dwProtoType")]
 		public int DwProtoType {
-			get { return this._members.InstanceFields.GetInt32Value ("dwProtoType.I", this); }
-			set { this._members.InstanceFields.SetValue ("dwProtoType.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("dwProtoType.I", this); }
+			set { _members.InstanceFields.SetValue ("dwProtoType.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("dwRtspPort")]
 		public int DwRtspPort {
-			get { return this._members.InstanceFields.GetInt32Value ("dwRtspPort.I", this); }
-			set { this._members.InstanceFields.SetValue ("dwRtspPort.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("dwRtspPort.I", this); }
+			set { _members.InstanceFields.SetValue ("dwRtspPort.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("nDevChannel")]
 		public int NDevChannel {
-			get { return this._members.InstanceFields.GetInt32Value ("nDevChannel.I", this); }
-			set { this._members.InstanceFields.SetValue ("nDevChannel.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("nDevChannel.I", this); }
+			set { _members.InstanceFields.SetValue ("nDevChannel.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("nStreamType")]
 		public int NStreamType {
-			get { return this._members.InstanceFields.GetInt32Value ("nStreamType.I", this); }
-			set { this._members.InstanceFields.SetValue ("nStreamType.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("nStreamType.I", this); }
+			set { _members.InstanceFields.SetValue ("nStreamType.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("szChnName")]
@@ -108,7 +108,7 @@ namespace Com.Company.NetSDK {
 				// Each read fetches the Java array and copies it into a new managed list; writing
 				// into the returned list does not change the Java field, so assign the whole list
 				// back through the setter.
-				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (this._members.InstanceFields.GetObjectValue ("szChnName.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (_members.InstanceFields.GetObjectValue ("szChnName.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The setter builds a fresh Java array from the managed list, points the field at
@@ -117,7 +117,7 @@ namespace Com.Company.NetSDK {
 				// assignments.
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("szChnName.[B", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("szChnName.[B", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -128,12 +128,12 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1819", Justification = "Required to match Java API")]
 		public unsafe global::System.Collections.Generic.IList<byte> SzDevIp {
 			get {
-				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (this._members.InstanceFields.GetObjectValue ("szDevIp.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (_members.InstanceFields.GetObjectValue ("szDevIp.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("szDevIp.[B", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("szDevIp.[B", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -144,12 +144,12 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1819", Justification = "Required to match Java API")]
 		public unsafe global::System.Collections.Generic.IList<byte> SzDevIpEx {
 			get {
-				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (this._members.InstanceFields.GetObjectValue ("szDevIpEx.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (_members.InstanceFields.GetObjectValue ("szDevIpEx.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("szDevIpEx.[B", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("szDevIpEx.[B", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -160,12 +160,12 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1819", Justification = "Required to match Java API")]
 		public unsafe global::System.Collections.Generic.IList<byte> SzDevName {
 			get {
-				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (this._members.InstanceFields.GetObjectValue ("szDevName.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (_members.InstanceFields.GetObjectValue ("szDevName.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("szDevName.[B", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("szDevName.[B", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -180,12 +180,12 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1819", Justification = "Required to match Java API")]
 		public unsafe global::System.Collections.Generic.IList<byte> SzDevPwd {
 			get {
-				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (this._members.InstanceFields.GetObjectValue ("szDevPwd.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (_members.InstanceFields.GetObjectValue ("szDevPwd.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("szDevPwd.[B", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("szDevPwd.[B", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -196,12 +196,12 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1819", Justification = "Required to match Java API")]
 		public unsafe global::System.Collections.Generic.IList<byte> SzDevUser {
 			get {
-				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (this._members.InstanceFields.GetObjectValue ("szDevUser.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (_members.InstanceFields.GetObjectValue ("szDevUser.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("szDevUser.[B", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("szDevUser.[B", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -214,14 +214,14 @@ namespace Com.Company.NetSDK {
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("wDevPort")]
 		public int WDevPort {
-			get { return this._members.InstanceFields.GetInt32Value ("wDevPort.I", this); }
-			set { this._members.InstanceFields.SetValue ("wDevPort.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("wDevPort.I", this); }
+			set { _members.InstanceFields.SetValue ("wDevPort.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("wListenPort")]
 		public int WListenPort {
-			get { return this._members.InstanceFields.GetInt32Value ("wListenPort.I", this); }
-			set { this._members.InstanceFields.SetValue ("wListenPort.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("wListenPort.I", this); }
+			set { _members.InstanceFields.SetValue ("wListenPort.I", this, value); }
 		}
 
 		/// <summary>

@@ -15,14 +15,14 @@ namespace Com.Company.NetSDK {
 			get {
 				// The signature [Lcom/company/NetSDK/SDK_POINT; names an array of SDK_POINT, so a
 				// rename or move of that Java class breaks this lookup at run time.
-				return global::Android.Runtime.JavaArray<global::Com.Company.NetSDK.SDK_POINT>.FromJniHandle (this._members.InstanceFields.GetObjectValue ("DetectRegion.[Lcom/company/NetSDK/SDK_POINT;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<global::Com.Company.NetSDK.SDK_POINT>.FromJniHandle (_members.InstanceFields.GetObjectValue ("DetectRegion.[Lcom/company/NetSDK/SDK_POINT;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// ToLocalJniHandle creates a Java array and converts every element; the finally
 				// block frees only that local reference, not the array now stored in the field.
 				var __v = global::Android.Runtime.JavaArray<global::Com.Company.NetSDK.SDK_POINT>.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("DetectRegion.[Lcom/company/NetSDK/SDK_POINT;", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("DetectRegion.[Lcom/company/NetSDK/SDK_POINT;", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -31,20 +31,20 @@ namespace Com.Company.NetSDK {
 
 		[global::Android.Runtime.RegisterAttribute ("PTS")]
 		public double Pts {
-			get { return this._members.InstanceFields.GetDoubleValue ("PTS.D", this); }
-			set { this._members.InstanceFields.SetValue ("PTS.D", this, value); }
+			get { return _members.InstanceFields.GetDoubleValue ("PTS.D", this); }
+			set { _members.InstanceFields.SetValue ("PTS.D", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("TrackLine")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1819", Justification = "Required to match Java API")]
 		public unsafe global::System.Collections.Generic.IList<global::Com.Company.NetSDK.SDK_POINT> TrackLine {
 			get {
-				return global::Android.Runtime.JavaArray<global::Com.Company.NetSDK.SDK_POINT>.FromJniHandle (this._members.InstanceFields.GetObjectValue ("TrackLine.[Lcom/company/NetSDK/SDK_POINT;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<global::Com.Company.NetSDK.SDK_POINT>.FromJniHandle (_members.InstanceFields.GetObjectValue ("TrackLine.[Lcom/company/NetSDK/SDK_POINT;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = global::Android.Runtime.JavaArray<global::Com.Company.NetSDK.SDK_POINT>.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("TrackLine.[Lcom/company/NetSDK/SDK_POINT;", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("TrackLine.[Lcom/company/NetSDK/SDK_POINT;", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -57,14 +57,14 @@ namespace Com.Company.NetSDK {
 				// GetObject returns the managed peer for the Java object in the field, or null
 				// when the field is null; TransferLocalRef lets the peer take over the local
 				// reference from the field read.
-				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_TIME_EX> (this._members.InstanceFields.GetObjectValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.NET_TIME_EX> (_members.InstanceFields.GetObjectValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// This stores a reference to the same Java object, not a copy, so later changes
 				// made through the assigned peer show up in this record.
 				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("UTC.Lcom/company/NetSDK/NET_TIME_EX;", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -73,32 +73,32 @@ namespace Com.Company.NetSDK {
 
 		[global::Android.Runtime.RegisterAttribute ("bEventAction")]
 		public sbyte BEventAction {
-			get { return this._members.InstanceFields.GetSByteValue ("bEventAction.B", this); }
-			set { this._members.InstanceFields.SetValue ("bEventAction.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("bEventAction.B", this); }
+			set { _members.InstanceFields.SetValue ("bEventAction.B", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("bRunType")]
 		public sbyte BRunType {
-			get { return this._members.InstanceFields.GetSByteValue ("bRunType.B", this); }
-			set { this._members.InstanceFields.SetValue ("bRunType.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("bRunType.B", this); }
+			set { _members.InstanceFields.SetValue ("bRunType.B", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("byImageIndex")]
 		public sbyte ByImageIndex {
-			get { return this._members.InstanceFields.GetSByteValue ("byImageIndex.B", this); }
-			set { this._members.InstanceFields.SetValue ("byImageIndex.B", this, value); }
+			get { return _members.InstanceFields.GetSByteValue ("byImageIndex.B", this); }
+			set { _members.InstanceFields.SetValue ("byImageIndex.B", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("dbSpeed")]
 		public double DbSpeed {
-			get { return this._members.InstanceFields.GetDoubleValue ("dbSpeed.D", this); }
-			set { this._members.InstanceFields.SetValue ("dbSpeed.D", this, value); }
+			get { return _members.InstanceFields.GetDoubleValue ("dbSpeed.D", this); }
+			set { _members.InstanceFields.SetValue ("dbSpeed.D", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("dbTriggerSpeed")]
 		public double DbTriggerSpeed {
-			get { return this._members.InstanceFields.GetDoubleValue ("dbTriggerSpeed.D", this); }
-			set { this._members.InstanceFields.SetValue ("dbTriggerSpeed.D", this, value); }
+			get { return _members.InstanceFields.GetDoubleValue ("dbTriggerSpeed.D", this); }
+			set { _members.InstanceFields.SetValue ("dbTriggerSpeed.D", this, value); }
 		}
 
 		/// <summary>
@@ -107,55 +107,55 @@ namespace Com.Company.NetSDK {
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("dwSnapFlagMask")]
 		public int DwSnapFlagMask {
-			get { return this._members.InstanceFields.GetInt32Value ("dwSnapFlagMask.I", this); }
-			set { this._members.InstanceFields.SetValue ("dwSnapFlagMask.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("dwSnapFlagMask.I", this); }
+			set { _members.InstanceFields.SetValue ("dwSnapFlagMask.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("nChannelID")]
 		public int NChannelID {
-			get { return this._members.InstanceFields.GetInt32Value ("nChannelID.I", this); }
-			set { this._members.InstanceFields.SetValue ("nChannelID.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("nChannelID.I", this); }
+			set { _members.InstanceFields.SetValue ("nChannelID.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("nDetectRegionNum")]
 		public int NDetectRegionNum {
-			get { return this._members.InstanceFields.GetInt32Value ("nDetectRegionNum.I", this); }
-			set { this._members.InstanceFields.SetValue ("nDetectRegionNum.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("nDetectRegionNum.I", this); }
+			set { _members.InstanceFields.SetValue ("nDetectRegionNum.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("nEventID")]
 		public int NEventID {
-			get { return this._members.InstanceFields.GetInt32Value ("nEventID.I", this); }
-			set { this._members.InstanceFields.SetValue ("nEventID.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("nEventID.I", this); }
+			set { _members.InstanceFields.SetValue ("nEventID.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("nOccurrenceCount")]
 		public int NOccurrenceCount {
-			get { return this._members.InstanceFields.GetInt32Value ("nOccurrenceCount.I", this); }
-			set { this._members.InstanceFields.SetValue ("nOccurrenceCount.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("nOccurrenceCount.I", this); }
+			set { _members.InstanceFields.SetValue ("nOccurrenceCount.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("nSourceIndex")]
 		public int NSourceIndex {
-			get { return this._members.InstanceFields.GetInt32Value ("nSourceIndex.I", this); }
-			set { this._members.InstanceFields.SetValue ("nSourceIndex.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("nSourceIndex.I", this); }
+			set { _members.InstanceFields.SetValue ("nSourceIndex.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("nTrackLineNum")]
 		public int NTrackLineNum {
-			get { return this._members.InstanceFields.GetInt32Value ("nTrackLineNum.I", this); }
-			set { this._members.InstanceFields.SetValue ("nTrackLineNum.I", this, value); }
+			get { return _members.InstanceFields.GetInt32Value ("nTrackLineNum.I", this); }
+			set { _members.InstanceFields.SetValue ("nTrackLineNum.I", this, value); }
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("stuFileInfo")]
 		public unsafe global::Com.Company.NetSDK.SDK_EVENT_FILE_INFO StuFileInfo {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.SDK_EVENT_FILE_INFO> (this._members.InstanceFields.GetObjectValue ("stuFileInfo.Lcom/company/NetSDK/SDK_EVENT_FILE_INFO;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.SDK_EVENT_FILE_INFO> (_members.InstanceFields.GetObjectValue ("stuFileInfo.Lcom/company/NetSDK/SDK_EVENT_FILE_INFO;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("stuFileInfo.Lcom/company/NetSDK/SDK_EVENT_FILE_INFO;", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("stuFileInfo.Lcom/company/NetSDK/SDK_EVENT_FILE_INFO;", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -165,12 +165,12 @@ namespace Com.Company.NetSDK {
 		[global::Android.Runtime.RegisterAttribute ("stuObject")]
 		public unsafe global::Com.Company.NetSDK.SDK_MSG_OBJECT StuObject {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.SDK_MSG_OBJECT> (this._members.InstanceFields.GetObjectValue ("stuObject.Lcom/company/NetSDK/SDK_MSG_OBJECT;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Company.NetSDK.SDK_MSG_OBJECT> (_members.InstanceFields.GetObjectValue ("stuObject.Lcom/company/NetSDK/SDK_MSG_OBJECT;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("stuObject.Lcom/company/NetSDK/SDK_MSG_OBJECT;", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("stuObject.Lcom/company/NetSDK/SDK_MSG_OBJECT;", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -181,12 +181,12 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1819", Justification = "Required to match Java API")]
 		public unsafe global::System.Collections.Generic.IList<byte> SzName {
 			get {
-				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (this._members.InstanceFields.GetObjectValue ("szName.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (_members.InstanceFields.GetObjectValue ("szName.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("szName.[B", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("szName.[B", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -197,12 +197,12 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Microsoft.Design", "CA1819", Justification = "Required to match Java API")]
 		public unsafe global::System.Collections.Generic.IList<byte> SzSourceDevice {
 			get {
-				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (this._members.InstanceFields.GetObjectValue ("szSourceDevice.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaArray<byte>.FromJniHandle (_members.InstanceFields.GetObjectValue ("szSourceDevice.[B", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					this._members.InstanceFields.SetValue ("szSourceDevice.[B", this, new JniObjectReference (__v));
+					_members.InstanceFields.SetValue ("szSourceDevice.[B", this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}

@@ -282,7 +282,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='DEV_EVENT_CROSSFENCEDETECTION_INFO']/constructor[@name='DEV_EVENT_CROSSFENCEDETECTION_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DEV_EVENT_CROSSFENCEDETECTION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DEV_EVENT_CROSSFENCEDETECTION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived type's construction may already have set the handle; creating a second
 			// Java instance would replace it, so construction stops here.

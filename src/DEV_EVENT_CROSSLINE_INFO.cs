@@ -275,7 +275,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='DEV_EVENT_CROSSLINE_INFO']/constructor[@name='DEV_EVENT_CROSSLINE_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DEV_EVENT_CROSSLINE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DEV_EVENT_CROSSLINE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived peer may already hold a handle; if so, a second Java object must not be
 			// allocated.

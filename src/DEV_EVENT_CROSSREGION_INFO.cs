@@ -39,7 +39,7 @@ namespace Com.Company.NetSDK {
 				// The store keeps its own reference to the array in the field, so the local one
 				// can be released right after.
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					// Deleting in finally releases the local reference even when SetValue throws.
 					// Without it, references would pile up in the JNI local table during long
@@ -82,7 +82,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "TrackLine.[Lcom/company/NetSDK/SDK_POINT;";
 				var __v = global::Android.Runtime.JavaArray<SDK_POINT>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -108,7 +108,7 @@ namespace Com.Company.NetSDK {
 				// afterwards.
 				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -308,7 +308,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "stuCustom.Lcom/company/NetSDK/NET_CUSTOM_INFO;";
 				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -327,7 +327,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "stuExtensionInfo.Lcom/company/NetSDK/NET_EXTENSION_INFO;";
 				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -346,7 +346,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "stuFileInfo.Lcom/company/NetSDK/SDK_EVENT_FILE_INFO;";
 				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -365,7 +365,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "stuIntelliCommInfo.Lcom/company/NetSDK/EVENT_INTELLI_COMM_INFO;";
 				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -384,7 +384,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "stuObject.Lcom/company/NetSDK/SDK_MSG_OBJECT;";
 				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -403,7 +403,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "stuObjectIDs.[Lcom/company/NetSDK/SDK_MSG_OBJECT;";
 				var __v = global::Android.Runtime.JavaArray<SDK_MSG_OBJECT>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -422,7 +422,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "stuTrackInfo.[Lcom/company/NetSDK/SDK_POLY_POINTS;";
 				var __v = global::Android.Runtime.JavaArray<SDK_POLY_POINTS>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -445,7 +445,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "szName.[B";
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -464,7 +464,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "szSourceDevice.[B";
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}

@@ -29,7 +29,7 @@ namespace Com.Company.NetSDK {
 				// or throws.
 				var __v = global::Android.Runtime.JavaArray<SDK_POINT>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -63,7 +63,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "UTC.Lcom/company/NetSDK/NET_TIME_EX;";
 				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -211,7 +211,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "stuFileInfo.Lcom/company/NetSDK/SDK_EVENT_FILE_INFO;";
 				var __v = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -230,7 +230,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "stuObjectIDs.[Lcom/company/NetSDK/SDK_MSG_OBJECT;";
 				var __v = global::Android.Runtime.JavaArray<SDK_MSG_OBJECT>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -253,7 +253,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "szName.[B";
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}
@@ -272,7 +272,7 @@ namespace Com.Company.NetSDK {
 				const string __id = "szSourceDevice.[B";
 				var __v = global::Android.Runtime.JavaArray<byte>.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v.Handle));
+					_members.InstanceFields.SetValue (__id, this, new JniObjectReference (__v));
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__v);
 				}

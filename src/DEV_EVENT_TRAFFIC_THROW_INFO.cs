@@ -243,7 +243,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public DEV_EVENT_TRAFFIC_THROW_INFO()
+        public unsafe DEV_EVENT_TRAFFIC_THROW_INFO()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle here means the instance is already bound to a Java object, so a

@@ -46,7 +46,7 @@ namespace Com.Company.NetSDK {
 		public const int EmCalibrateareaTypeAny = 4;
 
 		[Register (".ctor", "()V", "")]
-		public EM_CALIBRATEAREA_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EM_CALIBRATEAREA_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already set means a derived or runtime-created instance exists, so creating
 			// a second Java object would leak it.

@@ -48,7 +48,7 @@ namespace Com.Company.NetSDK {
 		public const int EmCallerProtocolCellular = 0;
 
 		[Register (".ctor", "()V", "")]
-		public EM_CALLER_PROTOCOL_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EM_CALLER_PROTOCOL_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a handle already exists, so only one Java object is ever bound
 			// to this wrapper.

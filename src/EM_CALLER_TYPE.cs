@@ -47,7 +47,7 @@ namespace Com.Company.NetSDK {
 		public const int EmCallerDevice = 0;
 
 		[Register (".ctor", "()V", "")]
-		public EM_CALLER_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EM_CALLER_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// An existing handle means the peer is already bound, so no new Java object is made.
 			if (Handle != IntPtr.Zero)

@@ -43,7 +43,7 @@ namespace Com.Company.NetSDK {
 		public const int EmCallliftActionDirectUnlockCall = 3;
 
 		[Register (".ctor", "()V", "")]
-		public EM_CALLLIFT_ACTION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EM_CALLLIFT_ACTION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returning here keeps an already bound peer from getting a second Java object.
 			if (Handle != IntPtr.Zero)

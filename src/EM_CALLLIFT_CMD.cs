@@ -44,7 +44,7 @@ namespace Com.Company.NetSDK {
 		public const int EmCallliftCmdAnyFloor = 0;
 
 		[Register (".ctor", "()V", "")]
-		public EM_CALLLIFT_CMD () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EM_CALLLIFT_CMD () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when the wrapper already has a handle, which avoids leaking a second
 			// Java object.

@@ -43,7 +43,7 @@ namespace Com.Company.NetSDK {
 		public const int EmCameraStateTypeConnected = 2;
 
 		[Register (".ctor", "()V", "")]
-		public EM_CAMERA_STATE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EM_CAMERA_STATE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle already in place means the peer is bound, so no new Java object is made.
 			if (Handle != IntPtr.Zero)

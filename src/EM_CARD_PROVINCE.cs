@@ -44,7 +44,7 @@ namespace Com.Company.NetSDK {
 		public const int EmCardAnhui = 34;
 
 		[Register (".ctor", "()V", "")]
-		public EM_CARD_PROVINCE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EM_CARD_PROVINCE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returning early keeps an already bound peer from getting a second Java object.
 			if (Handle != IntPtr.Zero)

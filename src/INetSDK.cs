@@ -2,6 +2,7 @@ namespace Com.Company.NetSDK
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.company.NetSDK']/class[@name='INetSDK']"
 	public partial class INetSDK : global::Java.Lang.Object {
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/company/NetSDK/INetSDK", typeof (INetSDK));
 
 		/// <summary>
 		/// Static JNI binding; the Register attribute's name and signature must match the Java

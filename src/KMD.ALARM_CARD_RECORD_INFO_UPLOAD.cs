@@ -46,7 +46,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_CARD_RECORD_INFO_UPLOAD']/constructor[@name='ALARM_CARD_RECORD_INFO_UPLOAD' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ALARM_CARD_RECORD_INFO_UPLOAD ()
+		public unsafe ALARM_CARD_RECORD_INFO_UPLOAD ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have bound a Java peer, and creating a

@@ -46,7 +46,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_CGIRECORD']/constructor[@name='ALARM_CGIRECORD' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ALARM_CGIRECORD ()
+		public unsafe ALARM_CGIRECORD ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when a Java peer is already bound, so that one managed object never

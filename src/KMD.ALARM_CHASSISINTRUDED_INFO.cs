@@ -46,7 +46,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_CHASSISINTRUDED_INFO']/constructor[@name='ALARM_CHASSISINTRUDED_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ALARM_CHASSISINTRUDED_INFO ()
+		public unsafe ALARM_CHASSISINTRUDED_INFO ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A Java peer bound earlier, for example by a subclass, is kept as it is and no second

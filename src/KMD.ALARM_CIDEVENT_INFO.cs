@@ -45,7 +45,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_CIDEVENT_INFO']/constructor[@name='ALARM_CIDEVENT_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ALARM_CIDEVENT_INFO ()
+		public unsafe ALARM_CIDEVENT_INFO ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// No new Java object is made when a peer handle is already present.

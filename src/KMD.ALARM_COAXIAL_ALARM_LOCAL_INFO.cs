@@ -45,7 +45,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='ALARM_COAXIAL_ALARM_LOCAL_INFO']/constructor[@name='ALARM_COAXIAL_ALARM_LOCAL_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public ALARM_COAXIAL_ALARM_LOCAL_INFO ()
+		public unsafe ALARM_COAXIAL_ALARM_LOCAL_INFO ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// An already bound peer is left as it is, so no duplicate Java object is created.

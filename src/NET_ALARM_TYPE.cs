@@ -63,6 +63,12 @@ namespace Com.Company.NetSDK {
 		[Register ("NET_ALARM_URGENCY")]
 		public const int NetAlarmUrgency = (int) (3);
 
+		[Register ("NET_ALARM_MIXED")]
+		public const int NET_ALARM_MIXED = (int) (6);
+
+		[Register ("NET_ALARM_NOT_MOTION")]
+		public const int NET_ALARM_NOT_MOTION = (int) (7);
+
 		/// <summary>
 		/// Only the no-argument Java constructor is bound; the alarm type codes are the constants
 		/// above, not instance state.

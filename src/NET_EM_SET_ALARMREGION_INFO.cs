@@ -7,7 +7,7 @@ namespace Com.Company.NetSDK {
 	public class NET_EM_SET_ALARMREGION_INFO : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_EM_SET_ALARMREGION_INFO']/constructor[@name='NET_EM_SET_ALARMREGION_INFO' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_EM_SET_ALARMREGION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_EM_SET_ALARMREGION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have bound a Java peer before this body
 			// runs; creating a second instance here would leak it and replace the handle.

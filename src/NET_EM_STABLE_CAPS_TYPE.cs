@@ -7,7 +7,7 @@ namespace Com.Company.NetSDK {
 	public class NET_EM_STABLE_CAPS_TYPE : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_EM_STABLE_CAPS_TYPE']/constructor[@name='NET_EM_STABLE_CAPS_TYPE' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_EM_STABLE_CAPS_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_EM_STABLE_CAPS_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already non-zero means a peer exists, and a second Java instance
 			// must not be made.

@@ -7,7 +7,7 @@ namespace Com.Company.NetSDK {
 	public class NET_EM_TAMPER_STATE : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_EM_TAMPER_STATE']/constructor[@name='NET_EM_TAMPER_STATE' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_EM_TAMPER_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_EM_TAMPER_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when the runtime already attached a Java peer, which keeps a duplicate
 			// Java instance from being made.

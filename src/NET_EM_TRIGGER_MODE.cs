@@ -7,7 +7,7 @@ namespace Com.Company.NetSDK {
 	public class NET_EM_TRIGGER_MODE : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_EM_TRIGGER_MODE']/constructor[@name='NET_EM_TRIGGER_MODE' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_EM_TRIGGER_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_EM_TRIGGER_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A peer created during activation is kept as it is instead of being replaced by a new
 			// Java object.

@@ -7,7 +7,7 @@ namespace Com.Company.NetSDK {
 	public class NET_ENCODE_CHANNELTITLE_INFO : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_ENCODE_CHANNELTITLE_INFO']/constructor[@name='NET_ENCODE_CHANNELTITLE_INFO' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_ENCODE_CHANNELTITLE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_ENCODE_CHANNELTITLE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Leaves alone a Java peer the runtime has already bound, which avoids a second Java
 			// instance.

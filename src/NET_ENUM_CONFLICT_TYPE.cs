@@ -7,7 +7,7 @@ namespace Com.Company.NetSDK {
 	public class NET_ENUM_CONFLICT_TYPE : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_ENUM_CONFLICT_TYPE']/constructor[@name='NET_ENUM_CONFLICT_TYPE' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_ENUM_CONFLICT_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_ENUM_CONFLICT_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

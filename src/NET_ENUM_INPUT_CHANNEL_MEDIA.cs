@@ -7,7 +7,7 @@ namespace Com.Company.NetSDK {
 	public class NET_ENUM_INPUT_CHANNEL_MEDIA : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_ENUM_INPUT_CHANNEL_MEDIA']/constructor[@name='NET_ENUM_INPUT_CHANNEL_MEDIA' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_ENUM_INPUT_CHANNEL_MEDIA () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_ENUM_INPUT_CHANNEL_MEDIA () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// An existing handle means the runtime has already bound a peer, so no new Java object
 			// is made.

@@ -7,7 +7,7 @@ namespace Com.Company.NetSDK {
 	public class NET_ENUM_QRCODE_CIPHER : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_ENUM_QRCODE_CIPHER']/constructor[@name='NET_ENUM_QRCODE_CIPHER' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_ENUM_QRCODE_CIPHER () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_ENUM_QRCODE_CIPHER () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips making a Java instance when a peer handle already exists from activation.
 			if (Handle != IntPtr.Zero)

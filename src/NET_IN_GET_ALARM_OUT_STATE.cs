@@ -29,7 +29,7 @@ namespace Com.Company.NetSDK {
 		protected NET_IN_GET_ALARM_OUT_STATE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_IN_GET_ALARM_OUT_STATE ()
+		public unsafe NET_IN_GET_ALARM_OUT_STATE ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or the runtime may already have attached a Java peer before this body

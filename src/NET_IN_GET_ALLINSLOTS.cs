@@ -29,7 +29,7 @@ namespace Com.Company.NetSDK {
 		protected NET_IN_GET_ALLINSLOTS (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_IN_GET_ALLINSLOTS ()
+		public unsafe NET_IN_GET_ALLINSLOTS ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skip creation when a peer is already attached, so only one Java object backs this

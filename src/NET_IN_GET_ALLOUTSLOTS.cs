@@ -28,7 +28,7 @@ namespace Com.Company.NetSDK {
 		protected NET_IN_GET_ALLOUTSLOTS (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_IN_GET_ALLOUTSLOTS ()
+		public unsafe NET_IN_GET_ALLOUTSLOTS ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a Java peer already exists, which happens when a derived type or

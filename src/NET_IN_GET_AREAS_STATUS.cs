@@ -42,7 +42,7 @@ namespace Com.Company.NetSDK {
 		protected NET_IN_GET_AREAS_STATUS (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_IN_GET_AREAS_STATUS ()
+		public unsafe NET_IN_GET_AREAS_STATUS ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Guards against building a second Java instance when the peer handle is already set.

@@ -71,7 +71,7 @@ namespace Com.Company.NetSDK {
 		protected NET_IN_GET_AREAZONES (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_IN_GET_AREAZONES ()
+		public unsafe NET_IN_GET_AREAZONES ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Early return when a Java peer is already attached avoids a duplicate Java object.

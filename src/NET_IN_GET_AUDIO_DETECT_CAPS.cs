@@ -44,7 +44,7 @@ namespace Com.Company.NetSDK {
 		protected NET_IN_GET_AUDIO_DETECT_CAPS (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_IN_GET_AUDIO_DETECT_CAPS ()
+		public unsafe NET_IN_GET_AUDIO_DETECT_CAPS ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Avoids building another Java instance when a peer handle already exists.

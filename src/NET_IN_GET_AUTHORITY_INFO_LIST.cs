@@ -29,7 +29,7 @@ namespace Com.Company.NetSDK {
 		protected NET_IN_GET_AUTHORITY_INFO_LIST (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_IN_GET_AUTHORITY_INFO_LIST ()
+		public unsafe NET_IN_GET_AUTHORITY_INFO_LIST ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns at once when the peer already exists, so the wrapper is never backed by two

@@ -68,7 +68,7 @@ namespace Com.Company.NetSDK {
 		protected NET_IN_GET_BYPASSMODE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_IN_GET_BYPASSMODE ()
+		public unsafe NET_IN_GET_BYPASSMODE ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips Java construction when a peer handle is already in place.

@@ -80,7 +80,7 @@ namespace Com.Company.NetSDK {
 		protected NET_IN_GET_CAMERA_STATEINFO (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_IN_GET_CAMERA_STATEINFO ()
+		public unsafe NET_IN_GET_CAMERA_STATEINFO ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// An existing peer means construction already happened, so nothing more is created.

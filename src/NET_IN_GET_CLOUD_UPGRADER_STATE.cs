@@ -28,7 +28,7 @@ namespace Com.Company.NetSDK {
 		protected NET_IN_GET_CLOUD_UPGRADER_STATE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_IN_GET_CLOUD_UPGRADER_STATE ()
+		public unsafe NET_IN_GET_CLOUD_UPGRADER_STATE ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Prevents a second Java instance when the handle is already set by a derived type or

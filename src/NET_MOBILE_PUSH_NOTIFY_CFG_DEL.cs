@@ -90,7 +90,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_MOBILE_PUSH_NOTIFY_CFG_DEL']/constructor[@name='NET_MOBILE_PUSH_NOTIFY_CFG_DEL' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_MOBILE_PUSH_NOTIFY_CFG_DEL () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_MOBILE_PUSH_NOTIFY_CFG_DEL () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a subclass has already bound a Java object, creation is skipped and the first
 			// object is kept.

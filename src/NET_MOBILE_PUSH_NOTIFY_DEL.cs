@@ -74,7 +74,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_MOBILE_PUSH_NOTIFY_DEL']/constructor[@name='NET_MOBILE_PUSH_NOTIFY_DEL' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_MOBILE_PUSH_NOTIFY_DEL () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_MOBILE_PUSH_NOTIFY_DEL () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The Java object is created only when no handle is bound yet, so one is never
 			// allocated twice.

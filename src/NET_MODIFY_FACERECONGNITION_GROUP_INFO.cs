@@ -74,7 +74,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_MODIFY_FACERECONGNITION_GROUP_INFO']/constructor[@name='NET_MODIFY_FACERECONGNITION_GROUP_INFO' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public NET_MODIFY_FACERECONGNITION_GROUP_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_MODIFY_FACERECONGNITION_GROUP_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If the object was already created during base construction, it is not created again.
 			if (Handle != IntPtr.Zero)

@@ -250,7 +250,7 @@ namespace Com.Company.NetSDK {
 		/// the check avoids creating a second Java instance.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public NET_RECORDSET_ACCESS_CTL_CARD () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_RECORDSET_ACCESS_CTL_CARD () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)
 				return;

@@ -120,7 +120,7 @@ namespace Com.Company.NetSDK {
 		{
 		}
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-		public NET_RECORDSET_ACCESS_CTL_CARDREC () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_RECORDSET_ACCESS_CTL_CARDREC () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation if the Java object already exists, so a single Java instance backs
 			// this peer.

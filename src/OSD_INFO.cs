@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Company.NetSDK {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.company.NetSDK']/class[@name='OSD_INFO']"

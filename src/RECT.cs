@@ -84,7 +84,7 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2087",
 			Justification = "Java.Interop accesses the parameterless constructor for custom Java.Lang.Object subclasses at runtime.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public RECT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RECT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating another Java object when a subclass has already set a handle.
 			if (Handle != IntPtr.Zero)

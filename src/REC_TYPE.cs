@@ -77,7 +77,7 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2087",
 			Justification = "Java.Interop accesses the parameterless constructor for custom Java.Lang.Object subclasses at runtime.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public REC_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe REC_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips a second Java allocation when a handle already exists.
 			if (Handle != IntPtr.Zero)

@@ -91,7 +91,7 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2087",
 			Justification = "Java.Interop accesses the parameterless constructor for custom Java.Lang.Object subclasses at runtime.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ROUTE_CROSSING_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ROUTE_CROSSING_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early so a subclass constructor does not allocate twice.
 			if (Handle != IntPtr.Zero)

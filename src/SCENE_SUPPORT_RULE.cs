@@ -198,7 +198,7 @@ namespace Com.Company.NetSDK {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2087",
 			Justification = "Java.Interop accesses the parameterless constructor for custom Java.Lang.Object subclasses at runtime.")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public SCENE_SUPPORT_RULE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SCENE_SUPPORT_RULE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Guards against allocating a second Java object when a handle already exists.
 			if (Handle != IntPtr.Zero)

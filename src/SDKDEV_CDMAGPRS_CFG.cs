@@ -317,7 +317,7 @@ namespace Com.Company.NetSDK {
 		{}
 
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_CDMAGPRS_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_CDMAGPRS_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have created the Java peer. Returning here
 			// stops a second Java object from being made.

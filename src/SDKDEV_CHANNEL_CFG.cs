@@ -207,7 +207,7 @@ namespace Com.Company.NetSDK {
 		{}
 
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_CHANNEL_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_CHANNEL_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If the peer already exists, as when created from the Java side, creating another is
 			// skipped.

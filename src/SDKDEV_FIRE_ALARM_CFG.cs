@@ -85,7 +85,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register(".ctor", "()V", "")]
-		public SDKDEV_FIRE_ALARM_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_FIRE_ALARM_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When a derived type's construction has already bound a Java object, the handle is
 			// non-zero and a second Java instance must not be created.

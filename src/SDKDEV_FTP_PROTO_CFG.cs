@@ -221,7 +221,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register(".ctor", "()V", "")]
-		public SDKDEV_FTP_PROTO_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_FTP_PROTO_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means this constructor was reached through a subclass
 			// that created the Java object, so creation is skipped.

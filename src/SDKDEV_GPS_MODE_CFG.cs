@@ -53,7 +53,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register(".ctor", "()V", "")]
-		public SDKDEV_GPS_MODE_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_GPS_MODE_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a second Java object when a subclass constructor already bound one.
 			if (Handle != IntPtr.Zero)

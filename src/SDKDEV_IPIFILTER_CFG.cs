@@ -110,7 +110,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register(".ctor", "()V", "")]
-		public SDKDEV_IPIFILTER_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_IPIFILTER_CFG() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already non-zero means a subclass created the Java instance, so a
 			// second one must not be made.

@@ -110,7 +110,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register(".ctor", "()V", "")]
-		public SDKDEV_IPIFILTER_CFG_EX() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_IPIFILTER_CFG_EX() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Guards against a double construction when a derived peer has already set the handle.
 			if (Handle != IntPtr.Zero)

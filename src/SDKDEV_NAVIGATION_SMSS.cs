@@ -218,7 +218,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_NAVIGATION_SMSS']/constructor[@name='SDKDEV_NAVIGATION_SMSS' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public SDKDEV_NAVIGATION_SMSS () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SDKDEV_NAVIGATION_SMSS () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass peer created from Java already has a handle by this point, so a second
             // Java object must not be made.

@@ -68,7 +68,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_NETCARD_CFG']/constructor[@name='SDKDEV_NETCARD_CFG' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public SDKDEV_NETCARD_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SDKDEV_NETCARD_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when the peer was created from the Java side, so no new Java
             // object is made.

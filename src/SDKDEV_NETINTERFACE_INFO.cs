@@ -208,7 +208,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_NETINTERFACE_INFO']/constructor[@name='SDKDEV_NETINTERFACE_INFO' and count(parameter)=0]"
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public SDKDEV_NETINTERFACE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SDKDEV_NETINTERFACE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass peer made from Java already has a handle, so a second Java object must
             // not be created.

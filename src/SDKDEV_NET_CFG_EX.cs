@@ -369,7 +369,7 @@ namespace Com.Company.NetSDK {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_NET_CFG_EX () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_NET_CFG_EX () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a peer was already attached during construction. Creating
 			// another Java object here would orphan it, so the constructor returns early.

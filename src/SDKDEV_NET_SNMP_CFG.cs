@@ -176,7 +176,7 @@ namespace Com.Company.NetSDK {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_NET_SNMP_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_NET_SNMP_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a peer handle is already attached, so no second Java object is
 			// created.

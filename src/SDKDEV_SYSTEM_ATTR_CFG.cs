@@ -460,7 +460,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_SYSTEM_ATTR_CFG']/constructor[@name='SDKDEV_SYSTEM_ATTR_CFG' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public SDKDEV_SYSTEM_ATTR_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SDKDEV_SYSTEM_ATTR_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle may already be set when construction started from the Java side; a second
             // Java object must not be made then.

@@ -91,7 +91,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_TALKDECODE_INFO']/constructor[@name='SDKDEV_TALKDECODE_INFO' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public SDKDEV_TALKDECODE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SDKDEV_TALKDECODE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skip creation when the Java side already supplied the object, as in the other
             // bindings.

@@ -75,7 +75,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_TALKFORMAT_LIST']/constructor[@name='SDKDEV_TALKFORMAT_LIST' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public SDKDEV_TALKFORMAT_LIST () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SDKDEV_TALKFORMAT_LIST () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Existing-handle guard; it avoids making a second Java instance during Java-initiated
             // construction.

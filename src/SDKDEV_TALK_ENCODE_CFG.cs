@@ -66,7 +66,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_TALK_ENCODE_CFG']/constructor[@name='SDKDEV_TALK_ENCODE_CFG' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public SDKDEV_TALK_ENCODE_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SDKDEV_TALK_ENCODE_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Return early when the Java side already owns a constructed object.
             if (Handle != IntPtr.Zero)

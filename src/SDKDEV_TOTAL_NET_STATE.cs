@@ -73,7 +73,7 @@ namespace Com.Company.NetSDK
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_TOTAL_NET_STATE']/constructor[@name='SDKDEV_TOTAL_NET_STATE' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public SDKDEV_TOTAL_NET_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SDKDEV_TOTAL_NET_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If the Java side already created the object, do not allocate another.
             if (Handle != IntPtr.Zero)

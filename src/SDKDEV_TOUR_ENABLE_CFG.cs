@@ -84,7 +84,7 @@ namespace Com.Company.NetSDK
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/company/NetSDK/SDKDEV_TOUR_ENABLE_CFG", typeof (SDKDEV_TOUR_ENABLE_CFG));
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_TOUR_ENABLE_CFG']/constructor[@name='SDKDEV_TOUR_ENABLE_CFG' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_TOUR_ENABLE_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_TOUR_ENABLE_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or the runtime may already have bound a Java object during base
 			// construction; creating another here would leak it and replace the bound one.

@@ -79,7 +79,7 @@ namespace Com.Company.NetSDK
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/company/NetSDK/SDKDEV_TRANSFER_STRATEGY_CFG", typeof (SDKDEV_TRANSFER_STRATEGY_CFG));
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_TRANSFER_STRATEGY_CFG']/constructor[@name='SDKDEV_TRANSFER_STRATEGY_CFG' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_TRANSFER_STRATEGY_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_TRANSFER_STRATEGY_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips Java-side creation when the handle is already bound, which avoids creating a
 			// second Java object.

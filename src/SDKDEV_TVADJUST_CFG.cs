@@ -104,7 +104,7 @@ namespace Com.Company.NetSDK
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/company/NetSDK/SDKDEV_TVADJUST_CFG", typeof (SDKDEV_TVADJUST_CFG));
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_TVADJUST_CFG']/constructor[@name='SDKDEV_TVADJUST_CFG' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_TVADJUST_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_TVADJUST_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a handle was already bound during base construction, so no second
 			// Java object is created.

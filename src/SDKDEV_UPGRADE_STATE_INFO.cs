@@ -120,7 +120,7 @@ namespace Com.Company.NetSDK
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/company/NetSDK/SDKDEV_UPGRADE_STATE_INFO", typeof (SDKDEV_UPGRADE_STATE_INFO));
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_UPGRADE_STATE_INFO']/constructor[@name='SDKDEV_UPGRADE_STATE_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_UPGRADE_STATE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_UPGRADE_STATE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a Java object when one is already bound.
 			if (Handle != IntPtr.Zero)

@@ -81,7 +81,7 @@ namespace Com.Company.NetSDK
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/company/NetSDK/SDKDEV_URGENCY_RECORD_CFG", typeof (SDKDEV_URGENCY_RECORD_CFG));
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_URGENCY_RECORD_CFG']/constructor[@name='SDKDEV_URGENCY_RECORD_CFG' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_URGENCY_RECORD_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_URGENCY_RECORD_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Avoids creating a second Java object when a handle is already present.
 			if (Handle != IntPtr.Zero)

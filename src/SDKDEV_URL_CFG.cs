@@ -181,7 +181,7 @@ namespace Com.Company.NetSDK
 		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/company/NetSDK/SDKDEV_URL_CFG", typeof (SDKDEV_URL_CFG));
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_URL_CFG']/constructor[@name='SDKDEV_URL_CFG' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_URL_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_URL_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a handle was already bound during base construction.
 			if (Handle != IntPtr.Zero)

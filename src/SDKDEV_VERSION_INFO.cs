@@ -262,7 +262,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_VERSION_INFO']/constructor[@name='SDKDEV_VERSION_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_VERSION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_VERSION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A managed subclass registered with Java may already have a handle at this point;
 			// creating a second Java object would orphan it.

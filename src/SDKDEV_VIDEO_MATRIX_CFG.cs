@@ -81,7 +81,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_VIDEO_MATRIX_CFG']/constructor[@name='SDKDEV_VIDEO_MATRIX_CFG' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_VIDEO_MATRIX_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_VIDEO_MATRIX_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a subclass constructor path has already attached a Java object.
 			if (Handle != IntPtr.Zero)

@@ -185,7 +185,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='SDKDEV_VIRTUALCAMERA_STATE_INFO']/constructor[@name='SDKDEV_VIRTUALCAMERA_STATE_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public SDKDEV_VIRTUALCAMERA_STATE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SDKDEV_VIRTUALCAMERA_STATE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A registered managed subclass may already own a Java object; creating another would
 			// leave the first unused.

@@ -169,7 +169,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public SDK_ISCSI_TARGET()
+        public unsafe SDK_ISCSI_TARGET()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A subclass activation path may already have attached a Java peer, and then no second

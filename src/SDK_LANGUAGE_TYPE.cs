@@ -150,7 +150,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public SDK_LANGUAGE_TYPE()
+        public unsafe SDK_LANGUAGE_TYPE()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a peer handle already exists, the Java constructor is not run again.

@@ -93,7 +93,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public SDK_LOGIC_BYDEVICE_ADD_CAMERA_PARAM()
+        public unsafe SDK_LOGIC_BYDEVICE_ADD_CAMERA_PARAM()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a peer handle already exists, the Java constructor is not run again.

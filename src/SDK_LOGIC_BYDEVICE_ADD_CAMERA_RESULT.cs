@@ -92,7 +92,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public SDK_LOGIC_BYDEVICE_ADD_CAMERA_RESULT()
+        public unsafe SDK_LOGIC_BYDEVICE_ADD_CAMERA_RESULT()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a peer handle already exists, the Java constructor is not run again.

@@ -146,7 +146,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public SDK_LOG_ITEM()
+        public unsafe SDK_LOG_ITEM()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a peer handle already exists, the Java constructor is not run again.

@@ -87,7 +87,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public SDK_LOG_ITEM_OLD()
+        public unsafe SDK_LOG_ITEM_OLD()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a peer handle already exists, the Java constructor is not run again.

@@ -392,7 +392,7 @@ namespace Com.Company.NetSDK {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_RECORD_VIDEO_TALK_CONTACT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_RECORD_VIDEO_TALK_CONTACT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 			// A subclass or the runtime may already have bound a Java instance, in which case

@@ -90,7 +90,7 @@ namespace Com.Company.NetSDK {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_REGISTER_GROUP () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_REGISTER_GROUP () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 			if (Handle != IntPtr.Zero)

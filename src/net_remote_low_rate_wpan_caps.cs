@@ -62,7 +62,7 @@ namespace Com.Company.NetSDK {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_REMOTE_LOW_RATE_WPAN_CAPS () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_REMOTE_LOW_RATE_WPAN_CAPS () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "()V";
 			// When a handle is already bound, the wrapper is attached to an existing Java object

@@ -53,12 +53,12 @@ namespace OBTELIX.Pages.Alarm
                 {
                     // The returned handle is stored without a check, and AlarmPointServer stays
                     // true even if the start gives back IntPtr.Zero.
-                    m_hAlarmServer = INetSDK.StartAlarmServer(NVR_IP, NVR_PORT);
+                    m_hAlarmServer = (IntPtr)INetSDK.ListenServer(NVR_IP, (short)NVR_PORT, 0, m_ServiceCallBack);
                 }
                 else
                 {
-                    // StopAlarmServer is called with whatever handle the last start stored.
-                    INetSDK.StopAlarmServer(m_hAlarmServer);
+                    // StopListenServer is called with whatever handle the last start stored.
+                    INetSDK.StopListenServer((long)m_hAlarmServer);
                     m_hAlarmServer = IntPtr.Zero;
                 }
             }
@@ -90,46 +90,46 @@ namespace OBTELIX.Pages.Alarm
                 // it true.
                 if (!IsLoginNvr)
                 {
-                    bool bReturn = INetSDK.StopListen(m_hLoginNvr);
+                    bool bReturn = INetSDK.StopListen((long)m_hLoginNvr);
                     // Logout, handle reset and CleanUp happen only when StopListen succeeds;
                     // otherwise the handle is kept.
                     if (bReturn)
                     {
-                        try { INetSDK.Logout(m_hLoginNvr); } catch (Exception e) { }
+                        try { INetSDK.Logout((long)m_hLoginNvr); } catch (Exception e) { }
                         m_hLoginNvr = IntPtr.Zero;
                         // CleanUp is SDK-wide, so it also affects the camera session held in
                         // m_OpenCamera.
-                        INetSDK.CleanUp();
+                        INetSDK.Cleanup();
                     }
                 }
                 else
                 {
-                    IntPtr hLoginId = INetSDK.Login(NVR_IP, NVR_PORT, NVR_USER_NAME, NVR_USER_PW);
+                    IntPtr hLoginId = (IntPtr)INetSDK.Login(NVR_IP, NVR_PORT, NVR_USER_NAME, NVR_USER_PW, new NET_DEVICEINFO(), new Java.Lang.Integer(0));
 
                     if (hLoginId == IntPtr.Zero)
                     {   //登入失败,注销摄NET,退出
-                        try { INetSDK.Logout(hLoginId); } catch (Exception e) { }
-                        try { INetSDK.StopListen(hLoginId); } catch (Exception e) { }
+                        try { INetSDK.Logout((long)hLoginId); } catch (Exception e) { }
+                        try { INetSDK.StopListen((long)hLoginId); } catch (Exception e) { }
 
                         m_hLoginNvr = IntPtr.Zero;
-                        INetSDK.CleanUp();
+                        INetSDK.Cleanup();
                     }
                     else//成功后启动报警监听
                     {
                         // The handle is stored before StartListen so the failure branch can log
                         // out the same session.
                         m_hLoginNvr = hLoginId;
-                        bool bReturn = INetSDK.StartListen(m_hLoginNvr);
+                        bool bReturn = INetSDK.StartListen((long)m_hLoginNvr);
                         if (!bReturn)
                         {   //启动监听失败,注销摄NET,退出
                             int error = INetSDK.GetLastError();
                             try
                             {
-                                INetSDK.Logout(m_hLoginNvr);
+                                INetSDK.Logout((long)m_hLoginNvr);
                             }
                             catch (Exception e) { }
                             m_hLoginNvr = IntPtr.Zero;
-                            INetSDK.CleanUp();
+                            INetSDK.Cleanup();
                         }
                     }
                 }
@@ -159,44 +159,44 @@ namespace OBTELIX.Pages.Alarm
 
                 if (!IsLoginCamera)
                 {
-                    bool bReturn = INetSDK.StopListen(m_OpenCamera);
+                    bool bReturn = INetSDK.StopListen((long)m_OpenCamera);
                     if (bReturn)
                     {
-                        try { INetSDK.Logout(m_OpenCamera); } catch (Exception e) { }
+                        try { INetSDK.Logout((long)m_OpenCamera); } catch (Exception e) { }
                         m_OpenCamera = IntPtr.Zero;
                         // Shares the SDK-wide CleanUp with the NVR path, so stopping one session
                         // also tears down the other.
-                        INetSDK.CleanUp();
+                        INetSDK.Cleanup();
                     }
                 }
                 else
                 {
-                    IntPtr hLoginId = INetSDK.Login(CAMEAR_IP, CAMEAR_PORT, CAMEAR_USER_NAME, CAMEAR_USER_PW);
+                    IntPtr hLoginId = (IntPtr)INetSDK.Login(CAMEAR_IP, CAMEAR_PORT, CAMEAR_USER_NAME, CAMEAR_USER_PW, new NET_DEVICEINFO(), new Java.Lang.Integer(0));
 
                     if (hLoginId == IntPtr.Zero)
                     {   //登入失败,注销摄NET,退出
-                        try { INetSDK.Logout(hLoginId); } catch (Exception e) { }
-                        try { INetSDK.StopListen(hLoginId); } catch (Exception e) { }
+                        try { INetSDK.Logout((long)hLoginId); } catch (Exception e) { }
+                        try { INetSDK.StopListen((long)hLoginId); } catch (Exception e) { }
 
                         m_OpenCamera = IntPtr.Zero;
-                        INetSDK.CleanUp();
+                        INetSDK.Cleanup();
                     }
                     else//成功后启动报警监听
                     {
                         // m_OpenCamera is the handle DownloadAlarmFile later uses to fetch
                         // snapshots.
                         m_OpenCamera = hLoginId;
-                        bool bReturn = INetSDK.StartListen(m_OpenCamera);
+                        bool bReturn = INetSDK.StartListen((long)m_OpenCamera);
                         if (!bReturn)
                         {   //启动监听失败,注销摄NET,退出
                             int error = INetSDK.GetLastError();
                             try
                             {
-                                INetSDK.Logout(m_OpenCamera);
+                                INetSDK.Logout((long)m_OpenCamera);
                             }
                             catch (Exception e) { }
                             m_OpenCamera = IntPtr.Zero;
-                            INetSDK.CleanUp();
+                            INetSDK.Cleanup();
                         }
                     }
                 }
@@ -311,6 +311,8 @@ namespace OBTELIX.Pages.Alarm
         /// <summary>
         /// SnapFile holds the snapshot path as raw bytes in a fixed-size buffer.
         /// </summary>
+        private readonly List<NET_DOWNLOAD_FILE_CALLBACK> m_FileCallBacks = new List<NET_DOWNLOAD_FILE_CALLBACK>();
+
         private void DownloadAlarmFile(IList<byte> SnapFile, ObreVoEventList et)
         {
             byte[] serchFile = SnapFile.Select(i => (byte)i).ToArray();
@@ -331,17 +333,18 @@ namespace OBTELIX.Pages.Alarm
                 et.Bitmap = BitmapFactory.DecodeFile(filePath);
             };
 
-            // The delegate comes from the method group here and is not stored, so nothing here
-            // keeps it alive after the SDK holds the pointer.
-            pFileCallBack = Marshal.GetFunctionPointerForDelegate((NET_DOWNLOAD_FILE_CALLBACK)fun.DownLoadFileCallBack);
+            // The delegate is kept in m_FileCallBacks, so it stays alive while the SDK holds the
+            // pointer.
+            m_FileCallBacks.Add(fun.DownLoadFileCallBack);
+            pFileCallBack = Marshal.GetFunctionPointerForDelegate(m_FileCallBacks[m_FileCallBacks.Count - 1]);
 
-            IntPtr m_hDownload = INetSDK.DownloadAlarmFile(m_OpenCamera, file, pFileCallBack, IntPtr.Zero);
+            IntPtr m_hDownload = (IntPtr)INetSDK.DownloadAlarmFile((long)m_OpenCamera, file, (long)pFileCallBack, 0);
             // Set after DownloadAlarmFile returns; a callback that runs before this sees
             // IntPtr.Zero.
             fun.m_hDownload = m_hDownload;
             try
             {
-                INetSDK.Logout(m_hDownload);
+                INetSDK.Logout((long)m_hDownload);
             }
             catch (Exception e) { }
         }
@@ -365,7 +368,7 @@ namespace OBTELIX.Pages.Alarm
                 // not raised.
                 if (nDownLoadSize <= 0)//数据传完，停止接收
                 {
-                    INetSDK.StopDownload(m_hDownload);
+                    INetSDK.StopDownload((long)m_hDownload);
                 }
                 else
                 {

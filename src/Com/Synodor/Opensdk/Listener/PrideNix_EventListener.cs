@@ -79,7 +79,7 @@ namespace Com.Synodor.Opensdk.Listener
         /// descriptor "()V" used in the body.
         /// </summary>
         [Android.Runtime.Register(".ctor", "()V", "")]
-        public PrideNix_EventListener() : base(global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public unsafe PrideNix_EventListener() : base(global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             // A Java-side construction can reach this constructor with the handle already attached
             // through the activation path. Creating a second Java instance here would leave the

@@ -45,7 +45,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public AddRole ()
+		public unsafe AddRole ()
 			: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle here means the object is being built as the managed side of an
@@ -170,7 +170,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public RequestData ()
+			public unsafe RequestData ()
 				: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -271,7 +271,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Response ()
+			public unsafe Response ()
 				: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
@@ -366,7 +366,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public ResponseData ()
+			public unsafe ResponseData ()
 				: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)

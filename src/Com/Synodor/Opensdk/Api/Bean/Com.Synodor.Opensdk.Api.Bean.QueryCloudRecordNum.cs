@@ -13,14 +13,14 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 		public Com.Synodor.Opensdk.Api.Bean.QueryCloudRecordNum.RequestData Data {
 			// The field read returns a new local reference, and TransferLocalRef hands it to
 			// GetObject, which releases it. The result is null when the Java field holds null.
-			get { return global::Java.Lang.Object.GetObject<Com.Synodor.Opensdk.Api.Bean.QueryCloudRecordNum.RequestData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/QueryCloudRecordNum$RequestData;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return global::Java.Lang.Object.GetObject<Com.Synodor.Opensdk.Api.Bean.QueryCloudRecordNum.RequestData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/QueryCloudRecordNum$RequestData;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 			set {
 				// ToLocalJniHandle gives a fresh local reference to the Java peer of value, or
 				// zero when value is null, so assigning null clears the Java field instead of
 				// throwing.
 				global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("data.Lcom/synodor/opensdk/api/bean/QueryCloudRecordNum$RequestData;", this.JniPeerMembers, new JniObjectReference (native_value));
+					_members.InstanceFields.SetValue ("data.Lcom/synodor/opensdk/api/bean/QueryCloudRecordNum$RequestData;", this, new JniObjectReference (native_value));
 				} finally {
 					// The local reference is deleted whether or not SetValue throws, because local
 					// references are limited per native frame and would otherwise pile up on
@@ -178,13 +178,13 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public string BeginTime {
 				// GetString copies the Java string into a managed string and releases the local
 				// reference. A Java null comes back as a C# null.
-				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("beginTime.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("beginTime.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					// NewString makes a Java string local reference from the managed string; a
 					// null value stores a Java null in the field.
 					global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 					try {
-						_members.InstanceFields.SetValue ("beginTime.Ljava/lang/String;", this.JniPeerMembers, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("beginTime.Ljava/lang/String;", this, new JniObjectReference (native_value));
 					} finally {
 						// Deleted in finally for the same reason as the other setters: the field
 						// now holds its own reference to the string.
@@ -196,11 +196,11 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='QueryCloudRecordNum.RequestData']/field[@name='channelId']"
 			[Register ("channelId")]
 			public string ChannelId {
-				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("channelId.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("channelId.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 					try {
-						_members.InstanceFields.SetValue ("channelId.Ljava/lang/String;", this.JniPeerMembers, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("channelId.Ljava/lang/String;", this, new JniObjectReference (native_value));
 					} finally {
 						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -210,11 +210,11 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='QueryCloudRecordNum.RequestData']/field[@name='deviceId']"
 			[Register ("deviceId")]
 			public string DeviceId {
-				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("deviceId.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("deviceId.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 					try {
-						_members.InstanceFields.SetValue ("deviceId.Ljava/lang/String;", this.JniPeerMembers, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("deviceId.Ljava/lang/String;", this, new JniObjectReference (native_value));
 					} finally {
 						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -224,11 +224,11 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='QueryCloudRecordNum.RequestData']/field[@name='endTime']"
 			[Register ("endTime")]
 			public string EndTime {
-				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("endTime.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("endTime.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 					try {
-						_members.InstanceFields.SetValue ("endTime.Ljava/lang/String;", this.JniPeerMembers, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("endTime.Ljava/lang/String;", this, new JniObjectReference (native_value));
 					} finally {
 						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -241,11 +241,11 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 				// The request field named method carries a string sent with the request, not a C#
 				// method; reads and writes both go straight to the Java field with no caching on
 				// this side.
-				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("method.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("method.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 					try {
-						_members.InstanceFields.SetValue ("method.Ljava/lang/String;", this.JniPeerMembers, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("method.Ljava/lang/String;", this, new JniObjectReference (native_value));
 					} finally {
 						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -257,11 +257,11 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public string Token {
 				// The token is stored only in the Java object. Every get makes a new managed
 				// string, so two reads are equal in value but need not be the same instance.
-				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("token.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("token.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
 					try {
-						_members.InstanceFields.SetValue ("token.Ljava/lang/String;", this.JniPeerMembers, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("token.Ljava/lang/String;", this, new JniObjectReference (native_value));
 					} finally {
 						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -321,11 +321,11 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='QueryCloudRecordNum.Response']/field[@name='data']"
 			[Register ("data")]
 			public Com.Synodor.Opensdk.Api.Bean.QueryCloudRecordNum.ResponseData Data {
-				get { return global::Java.Lang.Object.GetObject<Com.Synodor.Opensdk.Api.Bean.QueryCloudRecordNum.ResponseData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/QueryCloudRecordNum$ResponseData;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Java.Lang.Object.GetObject<Com.Synodor.Opensdk.Api.Bean.QueryCloudRecordNum.ResponseData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/QueryCloudRecordNum$ResponseData;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					global::System.IntPtr native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 					try {
-						_members.InstanceFields.SetValue ("data.Lcom/synodor/opensdk/api/bean/QueryCloudRecordNum$ResponseData;", this.JniPeerMembers, new JniObjectReference (native_value));
+						_members.InstanceFields.SetValue ("data.Lcom/synodor/opensdk/api/bean/QueryCloudRecordNum$ResponseData;", this, new JniObjectReference (native_value));
 					} finally {
 						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 					}
@@ -424,10 +424,10 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 				// RecordNum is read straight from the Java int field on every access, so it
 				// reflects whatever parseData last stored. A Java int field that was never set
 				// reads as 0.
-				get { return _members.InstanceFields.GetInt32Value ("recordNum.I", this.JniPeerMembers); }
+				get { return _members.InstanceFields.GetInt32Value ("recordNum.I", this); }
 				// Any int can be written here. Nothing on this side checks it for a negative
 				// count.
-				set { _members.InstanceFields.SetValue ("recordNum.I", this.JniPeerMembers, value); }
+				set { _members.InstanceFields.SetValue ("recordNum.I", this, value); }
 			}
 
 			internal static IntPtr class_ref {

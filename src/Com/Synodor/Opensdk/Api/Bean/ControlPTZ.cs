@@ -17,7 +17,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 		/// </summary>
 		public ControlPTZ.RequestData Data {
 			[Register ("data")]
-			get { return global::Java.Lang.Object.GetObject<ControlPTZ.RequestData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/ControlPTZ$RequestData;", this.PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return global::Java.Lang.Object.GetObject<ControlPTZ.RequestData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/ControlPTZ$RequestData;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 			[Register ("data")]
 			set {
 				// ToLocalJniHandle makes a new local reference for the value. The finally block
@@ -176,7 +176,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public string ChannelId {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='channelId']"
 				[Register ("channelId")]
-				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("channelId.Ljava/lang/String;", PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("channelId.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='channelId']"
 				[Register ("channelId")]
 				set {
@@ -194,7 +194,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public string DeviceId {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='deviceId']"
 				[Register ("deviceId")]
-				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("deviceId.Ljava/lang/String;", PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("deviceId.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='deviceId']"
 				[Register ("deviceId")]
 				set {
@@ -210,7 +210,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public string Duration {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='duration']"
 				[Register ("duration")]
-				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("duration.Ljava/lang/String;", PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("duration.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='duration']"
 				[Register ("duration")]
 				set {
@@ -230,7 +230,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public double H {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='h']"
 				[Register ("h")]
-				get { return _members.InstanceFields.GetDoubleValue ("h.D", PeerReference); }
+				get { return _members.InstanceFields.GetDoubleValue ("h.D", this); }
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='h']"
 				[Register ("h")]
 				set { _members.InstanceFields.SetValue ("h.D", this, value); }
@@ -239,7 +239,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public string Method {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='method']"
 				[Register ("method")]
-				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("method.Ljava/lang/String;", PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("method.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='method']"
 				[Register ("method")]
 				set {
@@ -255,7 +255,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public string Operation {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='operation']"
 				[Register ("operation")]
-				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("operation.Ljava/lang/String;", PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("operation.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='operation']"
 				[Register ("operation")]
 				set {
@@ -271,7 +271,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public string Token {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='token']"
 				[Register ("token")]
-				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("token.Ljava/lang/String;", PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("token.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='token']"
 				[Register ("token")]
 				set {
@@ -287,7 +287,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public double V {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='v']"
 				[Register ("v")]
-				get { return _members.InstanceFields.GetDoubleValue ("v.D", PeerReference); }
+				get { return _members.InstanceFields.GetDoubleValue ("v.D", this); }
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='v']"
 				[Register ("v")]
 				set { _members.InstanceFields.SetValue ("v.D", this, value); }
@@ -296,7 +296,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public double Z {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='z']"
 				[Register ("z")]
-				get { return _members.InstanceFields.GetDoubleValue ("z.D", PeerReference); }
+				get { return _members.InstanceFields.GetDoubleValue ("z.D", this); }
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.RequestData']/field[@name='z']"
 				[Register ("z")]
 				set { _members.InstanceFields.SetValue ("z.D", this, value); }
@@ -352,7 +352,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public ControlPTZ.ResponseData Data {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.Response']/field[@name='data']"
 				[Register ("data")]
-				get { return global::Java.Lang.Object.GetObject<ControlPTZ.ResponseData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/ControlPTZ$ResponseData;", PeerReference).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Java.Lang.Object.GetObject<ControlPTZ.ResponseData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/ControlPTZ$ResponseData;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.Response']/field[@name='data']"
 				[Register ("data")]
 				set {
@@ -453,7 +453,7 @@ namespace Com.Synodor.Opensdk.Api.Bean {
 			public int Nouse {
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.ResponseData']/field[@name='_nouse']"
 				[Register ("_nouse")]
-				get { return _members.InstanceFields.GetInt32Value ("_nouse.I", PeerReference); }
+				get { return _members.InstanceFields.GetInt32Value ("_nouse.I", this); }
 				// Metadata.xml XPath field reference: path="/api/package[@name='com.synodor.opensdk.api.bean']/class[@name='ControlPTZ.ResponseData']/field[@name='_nouse']"
 				[Register ("_nouse")]
 				set { _members.InstanceFields.SetValue ("_nouse.I", this, value); }

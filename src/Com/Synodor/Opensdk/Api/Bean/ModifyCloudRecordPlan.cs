@@ -155,7 +155,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			protected RequestData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public RequestData ()
+			public unsafe RequestData ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";
@@ -238,7 +238,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 		protected ModifyCloudRecordPlan (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ModifyCloudRecordPlan ()
+		public unsafe ModifyCloudRecordPlan ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
@@ -318,7 +318,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			protected Response (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Response ()
+			public unsafe Response ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";
@@ -419,7 +419,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			protected ResponseData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public ResponseData ()
+			public unsafe ResponseData ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string __id = "()V";
@@ -461,7 +461,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 		/// to reach Data.
 		/// </summary>
 		[Register ("createResponse", "()Lcom/synodor/opensdk/api/client/BaseResponse;", "GetCreateResponseHandler")]
-		public override global::Com.Synodor.Opensdk.Api.Client.BaseResponse CreateResponse ()
+		public override unsafe global::Com.Synodor.Opensdk.Api.Client.BaseResponse CreateResponse ()
 		{
 			const string __id = "createResponse.()Lcom/synodor/opensdk/api/client/BaseResponse;";
 			try {

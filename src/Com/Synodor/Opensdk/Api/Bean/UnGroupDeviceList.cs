@@ -95,7 +95,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
         }
 
         [Register(".ctor", "()V", "")]
-        public UnGroupDeviceList() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe UnGroupDeviceList() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero Handle means the peer already exists, for example when Java created the
             // object and the runtime is activating its managed side. Creating a second Java
@@ -173,7 +173,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
         }
 
         [Register("createResponse", "()Lcom/synodor/opensdk/api/client/BaseResponse;", "GetCreateResponseHandler")]
-        public override BaseResponse CreateResponse()
+        public override unsafe BaseResponse CreateResponse()
         {
             // The descriptor names BaseResponse as the return type, so it has to track the Java
             // signature even when a subclass returns a narrower response type.
@@ -310,7 +310,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
             }
 
             [Register(".ctor", "()V", "")]
-            public RequestData() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe RequestData() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -386,7 +386,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
             }
 
             [Register(".ctor", "()V", "")]
-            public Response() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe Response() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -510,7 +510,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
             }
 
             [Register(".ctor", "()V", "")]
-            public ResponseData() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe ResponseData() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 if (Handle != IntPtr.Zero)
                     return;
@@ -822,7 +822,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
                 }
 
                 [Register(".ctor", "()V", "")]
-                public DevicesElement() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+                public unsafe DevicesElement() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
                 {
                     if (Handle != IntPtr.Zero)
                         return;
@@ -1073,7 +1073,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
                     /// the handle, then run the Java constructor.
                     /// </summary>
                     [Register(".ctor", "()V", "")]
-                    public ChannelsElement() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+                    public unsafe ChannelsElement() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
                     {
                         if (Handle != IntPtr.Zero)
                             return;

@@ -16,7 +16,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			[Register ("channelId")]
 			public string ChannelId {
 			// Java strings are copied into managed strings; a null field gives null.
-			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("channelId.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("channelId.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					// NewString makes a local reference that the finally block always deletes,
 					// even if setting the field throws.
@@ -32,7 +32,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			[Register ("deviceId")]
 			public string DeviceId {
 			// Same copy and ownership rules as ChannelId apply to every string field here.
-			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("deviceId.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("deviceId.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					IntPtr native_value = JNIEnv.NewString (value);
 					try {
@@ -45,7 +45,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 
 			[Register ("method")]
 			public string Method {
-			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("method.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("method.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					IntPtr native_value = JNIEnv.NewString (value);
 					try {
@@ -60,7 +60,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			public string PictureData {
 			// The picture data travels as a Java string, so its whole content is copied across JNI
 			// on each get and set.
-			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("pictureData.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("pictureData.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					IntPtr native_value = JNIEnv.NewString (value);
 					try {
@@ -74,7 +74,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			[Register ("token")]
 			public string Token {
 			// Each read makes a new managed copy, so repeated reads are not cached.
-			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("token.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("token.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					IntPtr native_value = JNIEnv.NewString (value);
 					try {

@@ -16,7 +16,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			public global::Com.Synodor.Opensdk.Api.Bean.UploadDeviceCoverPicture.ResponseData Data {
 				// The response payload object is read from the Java field; the local reference is
 				// owned and released by the wrapper.
-				get { return global::Java.Lang.Object.GetObject<global::Com.Synodor.Opensdk.Api.Bean.UploadDeviceCoverPicture.ResponseData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/UploadDeviceCoverPicture$ResponseData;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+				get { return global::Java.Lang.Object.GetObject<global::Com.Synodor.Opensdk.Api.Bean.UploadDeviceCoverPicture.ResponseData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/UploadDeviceCoverPicture$ResponseData;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					// A null value becomes a zero handle, which clears the Java field.
 					IntPtr native_value = JNIEnv.ToLocalJniHandle (value);

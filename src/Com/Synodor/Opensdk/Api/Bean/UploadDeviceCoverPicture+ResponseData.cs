@@ -16,7 +16,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 			[Register ("id")]
 			public string Id {
 			// The identifier is copied out of the Java field on each read.
-			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("id.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("id.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 				set {
 					// Local reference from NewString is always deleted after the field is set.
 					IntPtr native_value = JNIEnv.NewString (value);

@@ -18,7 +18,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 				public string Code {
 					// The result code is read as a string, so comparisons must be string
 					// comparisons, not numeric ones.
-					get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("code.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+					get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("code.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 					set {
 						// The finally block frees the new local reference even when setting the
 						// field fails.
@@ -34,7 +34,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 				[Register ("msg")]
 				public string Msg {
 					// The message is copied from Java on each read; a missing value gives null.
-					get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("msg.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+					get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("msg.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 					set {
 						IntPtr native_value = JNIEnv.NewString (value);
 						try {

@@ -19,7 +19,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 					public string Url {
 						// The picture address is copied into a managed string on each read; null
 						// when the field is unset.
-						get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("url.Ljava/lang/String;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+						get { return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("url.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 						set {
 							// Local reference from NewString is always released in the finally
 							// block.

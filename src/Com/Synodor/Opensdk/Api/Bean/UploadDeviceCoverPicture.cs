@@ -15,7 +15,7 @@ namespace Com.Synodor.Opensdk.Api.Bean
 		public global::Com.Synodor.Opensdk.Api.Bean.UploadDeviceCoverPicture.RequestData Data {
 			// The getter takes ownership of the local reference returned by the field read, so no
 			// separate delete is needed; a null Java field yields a null managed object.
-			get { return global::Java.Lang.Object.GetObject<global::Com.Synodor.Opensdk.Api.Bean.UploadDeviceCoverPicture.RequestData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/UploadDeviceCoverPicture$RequestData;", this.JniPeerMembers).Handle, JniHandleOwnership.TransferLocalRef); }
+			get { return global::Java.Lang.Object.GetObject<global::Com.Synodor.Opensdk.Api.Bean.UploadDeviceCoverPicture.RequestData> (_members.InstanceFields.GetObjectValue ("data.Lcom/synodor/opensdk/api/bean/UploadDeviceCoverPicture$RequestData;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 			set {
 				// The setter makes its own local reference and must free it in the finally block,
 				// because the Java field keeps its own reference once set.

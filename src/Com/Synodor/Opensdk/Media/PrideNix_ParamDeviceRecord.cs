@@ -1,0 +1,53 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Synodor.Opensdk.Media {
+	/// <summary>
+	/// Parameters of a device record playback, handed to PrideNix_PlayWindow.PlayRtspPlayback.
+	/// </summary>
+	[Register ("com/synodor/opensdk/media/PrideNix_ParamDeviceRecord", DoNotGenerateAcw = true)]
+	public class PrideNix_ParamDeviceRecord : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/synodor/opensdk/media/PrideNix_ParamDeviceRecord", typeof (PrideNix_ParamDeviceRecord));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		public override JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PrideNix_ParamDeviceRecord (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe PrideNix_ParamDeviceRecord () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+	}
+}

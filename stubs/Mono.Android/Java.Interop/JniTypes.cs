@@ -1,0 +1,84 @@
+// Stand-in for Java.Interop's value types and peer interfaces (JniObjectReference, JniArgumentValue,
+// JniType, IJavaPeerable): the JNI-level values the bindings pass to the runtime.
+using System;
+using System.Runtime.InteropServices;
+using JavaStandIn;
+
+namespace Java.Interop
+{
+	public enum JniObjectReferenceType
+	{
+		Invalid = 0,
+		Local = 1,
+	}
+
+	/// <summary>A reference to a Java object: the handle of a JObject on the stand-in heap.</summary>
+	public struct JniObjectReference : IEquatable<JniObjectReference>
+	{
+		public JniObjectReference (nint handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
+		{
+			Handle = handle;
+			Type = type;
+		}
+
+		public nint Handle { get; }
+		public JniObjectReferenceType Type { get; }
+
+		public bool Equals (JniObjectReference other) => Handle == other.Handle;
+		public override bool Equals (object? obj) => obj is JniObjectReference r && Equals (r);
+		public override int GetHashCode () => Handle.GetHashCode ();
+	}
+
+	/// <summary>One JNI argument (jvalue): the bits of a primitive or the handle of a reference.</summary>
+	[StructLayout (LayoutKind.Explicit)]
+	public struct JniArgumentValue : IEquatable<JniArgumentValue>
+	{
+		[FieldOffset (0)] internal bool z;
+		[FieldOffset (0)] internal sbyte b;
+		[FieldOffset (0)] internal char c;
+		[FieldOffset (0)] internal short s;
+		[FieldOffset (0)] internal int i;
+		[FieldOffset (0)] internal long j;
+		[FieldOffset (0)] internal float f;
+		[FieldOffset (0)] internal double d;
+		[FieldOffset (0)] internal nint l;
+
+		public JniArgumentValue (bool value) { this = default; z = value; }
+		public JniArgumentValue (short value) { this = default; s = value; }
+		public JniArgumentValue (int value) { this = default; i = value; }
+		public JniArgumentValue (long value) { this = default; j = value; }
+		public JniArgumentValue (float value) { this = default; f = value; }
+		public JniArgumentValue (double value) { this = default; d = value; }
+		public JniArgumentValue (nint value) { this = default; l = value; }
+
+		public bool Equals (JniArgumentValue other) => j == other.j;
+		public override bool Equals (object? obj) => obj is JniArgumentValue v && Equals (v);
+		public override int GetHashCode () => j.GetHashCode ();
+	}
+
+	/// <summary>A Java class; PeerReference is the handle of its class object.</summary>
+	public sealed class JniType : IDisposable
+	{
+		readonly string name;
+		nint handle;
+
+		internal JniType (string name) { this.name = name; }
+
+		public JniObjectReference PeerReference {
+			get {
+				if (handle == 0)
+					handle = JavaVM.ClassObject (name).Handle;
+				return new JniObjectReference (handle, JniObjectReferenceType.Local);
+			}
+		}
+
+		public void Dispose () { }
+	}
+
+	/// <summary>A managed object that stands for a Java object.</summary>
+	public interface IJavaPeerable : IDisposable
+	{
+		JniObjectReference PeerReference { get; }
+		JniPeerMembers JniPeerMembers { get; }
+	}
+}

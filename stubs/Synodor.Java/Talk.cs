@@ -1,0 +1,143 @@
+// Stand-in for the Java side of the open-platform SDK's two-way audio: com.synodor.common.talk.NativeAudioTalker
+// (talkers by handle, each with the listener it is handed) and com.synodor.opensdk.listener.PrideNix_TalkerListener
+// (the listener base class, whose callbacks do nothing). The microphone and the device at the other end
+// are plain stand-ins: the microphone samples a tone, the device plays back what it receives.
+using System;
+using System.Buffers.Binary;
+using System.Collections.Generic;
+using JavaStandIn;
+
+namespace SynodorJava
+{
+	[JavaClass ("com/synodor/common/talk/NativeAudioTalker")]
+	static class NativeAudioTalkerJava
+	{
+		const int SampleRate = 8000, Bits = 16, Samples = 160;
+
+		sealed class Talker
+		{
+			public Talker (string device) { Device = device; }
+			public string Device { get; }
+			public JObject? Listener;
+			public bool Talking;
+		}
+
+		static readonly Dictionary<long, Talker> talkers = new ();
+		static long next;
+
+		static Talker? Get (long h)
+		{
+			lock (talkers)
+				return talkers.TryGetValue (h, out var t) ? t : null;
+		}
+
+		static void Tell (Talker t, string name, string signature, params object?[] args)
+		{
+			if (t.Listener != null)
+				JavaVM.Call (t.Listener, name, signature, args);
+		}
+
+		/// <summary>A talker to the device named by the parameter; 0 when it names none.</summary>
+		[JavaMethod ("createAudioTalker", "(Ljava/lang/String;)J")]
+		static long CreateAudioTalker (string? device)
+		{
+			if (string.IsNullOrEmpty (device))
+				return 0;
+			lock (talkers) {
+				talkers[++next] = new Talker (device);
+				return next;
+			}
+		}
+
+		[JavaMethod ("destroyAudioTalker", "(J)V")]
+		static void DestroyAudioTalker (long h)
+		{
+			lock (talkers)
+				talkers.Remove (h);
+		}
+
+		[JavaMethod ("setListener", "(JLjava/lang/Object;)I")]
+		static int SetListener (long h, JObject? listener)
+		{
+			var t = Get (h);
+			if (t == null)
+				return -1;
+			t.Listener = listener;
+			return 0;
+		}
+
+		/// <summary>Opens the talk: onTalkResult("0", 0) and onTalkPlayReady; -1 for an unknown handle.</summary>
+		[JavaMethod ("startTalk", "(J)I")]
+		static int StartTalk (long h)
+		{
+			var t = Get (h);
+			if (t == null)
+				return -1;
+			t.Talking = true;
+			Tell (t, "onTalkResult", "(Ljava/lang/String;I)V", "0", 0);
+			Tell (t, "onTalkPlayReady", "()V");
+			return 0;
+		}
+
+		[JavaMethod ("stopTalk", "(J)V")]
+		static void StopTalk (long h)
+		{
+			var t = Get (h);
+			if (t != null)
+				t.Talking = false;
+		}
+
+		/// <summary>Samples one frame from the microphone (a tone, 16-bit PCM): onAudioRecord with it and,
+		/// while talking, the device's play-back of it: onDataLength and onAudioReceive. -1 for an unknown handle.</summary>
+		[JavaMethod ("startSampleAudio", "(J)I")]
+		static int StartSampleAudio (long h)
+		{
+			var t = Get (h);
+			if (t == null)
+				return -1;
+			var frame = new byte[Samples * 2];
+			for (int i = 0; i < Samples; i++)
+				BinaryPrimitives.WriteInt16LittleEndian (frame.AsSpan (2 * i), (short) (8000 * Math.Sin (2 * Math.PI * 400 * i / SampleRate)));
+			Tell (t, "onAudioRecord", "([BIIII)V", JavaVM.NewArray ("[B", frame), frame.Length, 0, SampleRate, Bits);
+			if (t.Talking) {
+				Tell (t, "onDataLength", "(I)V", frame.Length);
+				Tell (t, "onAudioReceive", "([BIIII)V", JavaVM.NewArray ("[B", (byte[]) frame.Clone ()), frame.Length, 0, SampleRate, Bits);
+			}
+			return 0;
+		}
+
+		[JavaMethod ("stopSampleAudio", "(J)V")]
+		static void StopSampleAudio (long h)
+		{
+		}
+	}
+
+	[JavaClass ("com/synodor/opensdk/listener/PrideNix_TalkerListener")]
+	static class PrideNixTalkerListenerJava
+	{
+		[JavaMethod ("onAudioReceive", "([BIIII)V")]
+		static void OnAudioReceive (JObject self, JObject? data, int length, int type, int rate, int bits)
+		{
+		}
+
+		[JavaMethod ("onAudioRecord", "([BIIII)V")]
+		static void OnAudioRecord (JObject self, JObject? data, int length, int type, int rate, int bits)
+		{
+		}
+
+		[JavaMethod ("onDataLength", "(I)V")]
+		static void OnDataLength (JObject self, int length)
+		{
+		}
+
+		[JavaMethod ("onTalkPlayReady", "()V")]
+		static void OnTalkPlayReady (JObject self)
+		{
+		}
+
+		[JavaMethod ("onTalkResult", "(Ljava/lang/String;I)V")]
+		static void OnTalkResult (JObject self, string? code, int type)
+		{
+		}
+	}
+}
