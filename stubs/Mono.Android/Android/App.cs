@@ -33,7 +33,7 @@ namespace Android.OS
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed class Bundle : Java.Lang.Object
 	{
-		public Bundle () { }
+		Bundle () { }
 	}
 }
 

@@ -18,11 +18,9 @@ namespace Java.Interop
 		public JniObjectReference (nint handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
 		{
 			Handle = handle;
-			Type = type;
 		}
 
 		public nint Handle { get; }
-		public JniObjectReferenceType Type { get; }
 
 		public bool Equals (JniObjectReference other) => Handle == other.Handle;
 		public override bool Equals (object? obj) => obj is JniObjectReference r && Equals (r);

@@ -18,7 +18,6 @@ namespace JavaStandIn
 			t.Start ();
 			return t;
 		});
-		static readonly ManualResetEventSlim stopped = new (false);
 
 		public static readonly SynchronizationContext Context = new UiSynchronizationContext ();
 
@@ -30,13 +29,7 @@ namespace JavaStandIn
 			queue.Add ((cb, state));
 		}
 
-		public static void Stop ()
-		{
-			_ = thread.Value;
-			queue.CompleteAdding ();
-		}
-
-		public static void Wait () => stopped.Wait ();
+		public static void Wait () => thread.Value.Join ();
 
 		static void Run ()
 		{
@@ -50,7 +43,6 @@ namespace JavaStandIn
 					Console.Error.WriteLine (e);
 				}
 			}
-			stopped.Set ();
 		}
 
 		sealed class UiSynchronizationContext : SynchronizationContext
@@ -97,10 +89,7 @@ namespace JavaStandIn
 			return activity!;
 		}
 
-		/// <summary>Blocks until the UI loop ends (after Finish).</summary>
+		/// <summary>Runs the UI loop for the rest of the process (until it is ended, e.g. Ctrl+C).</summary>
 		public static void RunUiLoop () => UiLoop.Wait ();
-
-		/// <summary>Ends the UI loop once the work already posted has run.</summary>
-		public static void Finish () => UiLoop.Stop ();
 	}
 }
