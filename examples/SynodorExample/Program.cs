@@ -1,8 +1,10 @@
 // Short example of the Com.Synodor bindings, run against the open-platform SDK's Java side stand-in
-// (stubs/Synodor.Java). Reads its input (example-input.json beside it, or the file named as the first
-// argument), then: builds a DeviceList request, parses the device list response into the bean,
-// plays the first device's stream in a play window, adds the device through the login manager and
-// searches its init info, and starts a download, a talk and a smart wifi config.
+// (stubs/Synodor.Java):  dotnet run --project examples/SynodorExample [-- path/to/input.json]
+// Reads its input (example-input.json beside it, or the file named: app id, token, query range, record
+// id, wifi and the JSON of a device-list reply), then: builds a DeviceList request, parses the device
+// list response into the bean, plays the first device's stream in a play window, adds the device
+// through the login manager and searches its init info, and starts a download, a talk and a smart wifi
+// config, printing what their listeners report. Change the input and the output follows it.
 using System;
 using System.IO;
 using System.Text.Json.Nodes;

@@ -75,9 +75,12 @@ namespace NetSDK.Java
 		[JavaMethod ("Login", "(Ljava/lang/String;ILjava/lang/String;Ljava/lang/String;Lcom/company/NetSDK/NET_DEVICEINFO;Ljava/lang/Integer;)J")]
 		public static long Login (string ip, int port, string user, string password, JObject? deviceInfo, JObject? error)
 		{
+			// Only the device stand-ins on this machine (127.0.0.1) can be reached.
+			if (!IPAddress.TryParse (ip, out IPAddress? address) || !IPAddress.IsLoopback (address))
+				return Fail (NET_NETWORK_ERROR, 0L);
 			var tcp = new TcpClient ();
 			try {
-				tcp.Connect (IPAddress.Parse (ip), port);
+				tcp.Connect (address, port);
 			} catch (Exception) {
 				tcp.Dispose ();
 				return Fail (NET_NETWORK_ERROR, 0L);

@@ -2,8 +2,8 @@
 // (com.synodor.opensdk.api.client.BaseRequest / BaseResponse and the beans that extend them):
 // build() turns the fields set on the request's data into the request body, createResponse() makes
 // the bean's response, and parseData() reads the JSON it is given into the response's data.
-// The Java fields of a bean's data classes are listed in BeanFields (the beans the example and the
-// tests use).
+// The Java fields of a bean's data classes are listed in BeanFields (those of DeviceList that the
+// example and the tests set or read).
 using System.Collections.Generic;
 using System.Text.Json.Nodes;
 using JavaStandIn;
@@ -19,7 +19,7 @@ namespace SynodorJava
 		static string DataField (JObject self) => $"data.L{self.ClassName}$RequestData;";
 
 		/// <summary>Builds the body {"method", "version", "params"} from the data's fields that are set;
-		/// false when there is no data or no method.</summary>
+		/// false when there is no data.</summary>
 		[JavaMethod ("build", "(I)Z")]
 		static bool Build (JObject self, int version)
 		{
@@ -27,8 +27,6 @@ namespace SynodorJava
 				return false;
 			var fields = BeanFields.ToJson (data);
 			string? method = fields["method"]?.GetValue<string> ();
-			if (string.IsNullOrEmpty (method))
-				return false;
 			fields.Remove ("method");
 			var body = new JsonObject { ["method"] = method, ["version"] = version, ["params"] = fields };
 			self[BodyField] = body.ToJsonString ();
@@ -71,33 +69,18 @@ namespace SynodorJava
 			[DeviceList + "$RequestData"] = new[] { ("method", S), ("queryRange", S), ("token", S) },
 			[DeviceList + "$ResponseData"] = new[] { ("count", "I"), ("devices", L) },
 			[DeviceList + "$ResponseData$DevicesElement"] = new[] {
-				("ability", S), ("appId", S), ("baseline", S), ("brand", S), ("canBeUpgrade", "Z"), ("channelNum", "I"),
-				("channels", L), ("devLoginName", S), ("devLoginPassword", S), ("deviceCatalog", S), ("deviceId", S),
-				("deviceModel", S), ("encryptMode", "I"), ("name", S), ("platForm", "I"), ("privateStreamPort", "I"),
-				("status", "I"), ("streamPort", "I"), ("version", S) },
+				("canBeUpgrade", "Z"), ("channels", L), ("deviceId", S), ("deviceModel", S), ("name", S), ("status", "I"), ("version", S) },
 			[DeviceList + "$ResponseData$DevicesElement$ChannelsElement"] = new[] {
-				("channelAbility", S), ("channelId", "I"), ("channelName", S), ("channelOnline", "Z"), ("channelPicUrl", S),
-				("csStatus", "I"), ("shareStatus", "Z") },
+				("channelId", "I"), ("channelName", S), ("channelOnline", "Z") },
 		};
 
-		static (string Name, string Sig)[] Of (string cls)
-			=> fields.TryGetValue (cls, out var f) ? f : throw new JavaException ($"No field list for {cls.Replace ('/', '.')} in the Synodor Java side.");
-
-		/// <summary>The fields of obj that are set (strings that are not null), as JSON.</summary>
+		/// <summary>The string fields of obj that are set, as JSON (the request data have only strings).</summary>
 		public static JsonObject ToJson (JObject obj)
 		{
 			var json = new JsonObject ();
-			foreach (var (name, sig) in Of (obj.ClassName)) {
-				object? v = obj[name + "." + sig];
-				switch (sig) {
-				case S:
-					if (v is JObject s && s.Str != null)
-						json[name] = s.Str;
-					break;
-				case "I": json[name] = (int) v!; break;
-				case "Z": json[name] = (bool) v!; break;
-				}
-			}
+			foreach (var (name, sig) in fields[obj.ClassName])
+				if (obj[name + "." + sig] is JObject { Str: string s })
+					json[name] = s;
 			return json;
 		}
 
@@ -105,7 +88,7 @@ namespace SynodorJava
 		public static JObject FromJson (string cls, JObject json)
 		{
 			var obj = JavaVM.New (cls);
-			foreach (var (name, sig) in Of (cls)) {
+			foreach (var (name, sig) in fields[cls]) {
 				if (!(bool) JavaVM.Call (json, "has", "(Ljava/lang/String;)Z", name)!)
 					continue;
 				string key = name + "." + sig;
@@ -118,10 +101,8 @@ namespace SynodorJava
 					if (JavaVM.Call (json, "optJSONArray", "(Ljava/lang/String;)Lorg/json/JSONArray;", name) is JObject array) {
 						string element = cls + "$" + char.ToUpperInvariant (name[0]) + name.Substring (1) + "Element";
 						int n = (int) JavaVM.Call (array, "length", "()I")!;
-						for (int i = 0; i < n; i++) {
-							var e = JavaVM.Call (array, "optJSONObject", "(I)Lorg/json/JSONObject;", i) as JObject;
-							items.Add (e == null ? null : FromJson (element, e));
-						}
+						for (int i = 0; i < n; i++)
+							items.Add (FromJson (element, (JObject) JavaVM.Call (array, "optJSONObject", "(I)Lorg/json/JSONObject;", i)!));
 					}
 					var list = JavaVM.New ("java/util/ArrayList");
 					list.Value = items;

@@ -4,57 +4,39 @@
 // every device added through the login manager is on the local network (StandInLan), where the search
 // and the wifi configuration find it by serial number.
 using System;
-using System.Collections.Generic;
-using System.Security.Cryptography;
-using System.Text;
+using System.Collections.Concurrent;
 using JavaStandIn;
 
 namespace SynodorJava
 {
-	/// <summary>A device on the stand-in local network.</summary>
+	/// <summary>A device on the stand-in local network: its serial number and the wifi it joined.</summary>
 	sealed class StandInDevice
 	{
-		public StandInDevice (string serial, string appId) { Serial = serial; AppId = appId; }
+		public StandInDevice (string serial) { Serial = serial; }
 		public string Serial { get; }
-		public string AppId { get; }
 		public string? Ssid { get; set; }
-		/// <summary>A MAC address made from the serial number (locally administered).</summary>
-		public string Mac {
-			get {
-				byte[] h = SHA256.HashData (Encoding.UTF8.GetBytes (Serial));
-				h[0] = (byte) ((h[0] & 0xFC) | 0x02);
-				return BitConverter.ToString (h, 0, 6).Replace ('-', ':');
-			}
-		}
 	}
 
 	static class StandInLan
 	{
-		static readonly Dictionary<string, StandInDevice> devices = new ();
+		static readonly ConcurrentDictionary<string, StandInDevice> devices = new ();
 
-		public static bool Add (StandInDevice d)
-		{
-			lock (devices)
-				return devices.TryAdd (d.Serial, d);
-		}
+		public static void Add (string serial) => devices.TryAdd (serial, new StandInDevice (serial));
 
-		public static StandInDevice? Find (string? serial)
-		{
-			lock (devices)
-				return serial != null && devices.TryGetValue (serial, out var d) ? d : null;
-		}
+		public static StandInDevice? Find (string? serial) => serial != null && devices.TryGetValue (serial, out var d) ? d : null;
 	}
 
 	[JavaClass ("com/synodor/opensdk/media/PrideNix_LoginManager")]
 	static class PrideNixLoginManagerJava
 	{
-		/// <summary>0 when the device is added; -1 for an empty app id or serial, -2 when it was added before.</summary>
+		/// <summary>Puts the device on the local network: 0, or -1 for an empty serial.</summary>
 		[JavaMethod ("addDevices", "(Ljava/lang/String;Ljava/lang/String;)I")]
 		static int AddDevices (string? appId, string? serial)
 		{
-			if (string.IsNullOrEmpty (appId) || string.IsNullOrEmpty (serial))
+			if (string.IsNullOrEmpty (serial))
 				return -1;
-			return StandInLan.Add (new StandInDevice (serial, appId)) ? 0 : -2;
+			StandInLan.Add (serial);
+			return 0;
 		}
 	}
 
@@ -66,17 +48,14 @@ namespace SynodorJava
 		[JavaMethod ("getInstance", "()Lcom/synodor/opensdk/device/PrideNix_DeviceInit;")]
 		static JObject GetInstance () => instance.Value;
 
-		/// <summary>The init info of the device with this serial on the local network, or null
-		/// (also when the timeout in milliseconds is not positive).</summary>
+		/// <summary>The init info of the device with this serial on the local network, or null.</summary>
 		[JavaMethod ("searchDeviceInitInfo", "(Ljava/lang/String;I)Lcom/synodor/opensdk/media/DeviceInitInfo;")]
 		static JObject? SearchDeviceInitInfo (JObject self, string? serial, int timeout)
 		{
-			var d = StandInLan.Find (serial);
-			if (d == null || timeout <= 0)
+			if (StandInLan.Find (serial) is not StandInDevice d)
 				return null;
 			var info = JavaVM.New ("com/synodor/opensdk/media/DeviceInitInfo");
 			info[DeviceInitInfoJava.SerialField] = d.Serial;
-			info[DeviceInitInfoJava.MacField] = d.Mac;
 			info[DeviceInitInfoJava.SsidField] = d.Ssid;
 			return info;
 		}
@@ -86,13 +65,11 @@ namespace SynodorJava
 	static class DeviceInitInfoJava
 	{
 		internal const string SerialField = "deviceId.Ljava/lang/String;";
-		internal const string MacField = "mac.Ljava/lang/String;";
 		internal const string SsidField = "ssid.Ljava/lang/String;";
 
 		static string? Get (JObject self, string field) => (self[field] as JObject)?.Str;
 
 		[JavaMethod ("toString", "()Ljava/lang/String;")]
-		static string ToText (JObject self)
-			=> $"DeviceInitInfo{{deviceId={Get (self, SerialField)}, mac={Get (self, MacField)}, wifi={Get (self, SsidField) ?? "none"}}}";
+		static string ToText (JObject self) => $"DeviceInitInfo{{deviceId={Get (self, SerialField)}, wifi={Get (self, SsidField) ?? "none"}}}";
 	}
 }

@@ -1,10 +1,9 @@
 // Stand-in for the Java side of the open-platform SDK's playback: com.synodor.opensdk.media.PrideNix_PlayWindow
 // (the SDK's play window), com.synodor.common.play.PlayWindow (the player and renderer behind it) and
 // com.synodor.opensdk.media.PlayerListenerAdapter (turns the player's window-id callbacks into the
-// window-index callbacks of an IPlayerListener). The camera that streams is a plain stand-in: its
-// frames carry the resolution and time that the renderer reads back out of them.
+// window-index callbacks of an IPlayerListener). The camera that streams is a plain stand-in: the
+// renderer reports the resolution, size and time of the frames it gives for the device and channel asked for.
 using System;
-using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.Text;
 using JavaStandIn;
@@ -48,7 +47,7 @@ namespace SynodorJava
 		static void PlayRtspReal (JObject self, string? token, string? deviceId, string? key, int channel, int streamType, bool p5)
 		{
 			if (self[PlayWindowField] is JObject pw)
-				PlayWindowJava.Play (pw, token, deviceId, channel, streamType);
+				PlayWindowJava.Play (pw, deviceId, channel, streamType);
 		}
 
 		[JavaMethod ("stopRtspReal", "(Z)V")]
@@ -81,31 +80,16 @@ namespace SynodorJava
 			JavaVM.Call (l, name, signature, args);
 		}
 
-		internal static void Play (JObject self, string? token, string? deviceId, int channel, int streamType)
+		internal static void Play (JObject self, string? deviceId, int channel, int streamType)
 		{
-			if (string.IsNullOrEmpty (token) || string.IsNullOrEmpty (deviceId)) {
-				Report (self, "onPlayerResult", "(Ljava/lang/String;Ljava/lang/String;I)V", "-1", 0);
-				return;
-			}
 			Report (self, "onPlayerResult", "(Ljava/lang/String;Ljava/lang/String;I)V", "0", 0);
 			self[PlayingField] = true;
-			int width = 0, height = 0;
-			bool began = false;
-			foreach (byte[] frame in StandInCamera.Stream (deviceId, channel, streamType)) {
-				int w = BinaryPrimitives.ReadUInt16BigEndian (frame.AsSpan (0));
-				int h = BinaryPrimitives.ReadUInt16BigEndian (frame.AsSpan (2));
-				long time = BinaryPrimitives.ReadUInt32BigEndian (frame.AsSpan (4));
-				if (w != width || h != height) {
-					width = w;
-					height = h;
-					Report (self, "onResolutionChanged", "(Ljava/lang/String;II)V", w, h);
-				}
-				if (!began) {
-					began = true;
-					Report (self, "onPlayBegan", "(Ljava/lang/String;)V");
-				}
-				Report (self, "onReceiveData", "(Ljava/lang/String;I)V", frame.Length);
-				Report (self, "onPlayerTime", "(Ljava/lang/String;J)V", time);
+			var frames = StandInCamera.Stream (deviceId!, channel, streamType);
+			Report (self, "onResolutionChanged", "(Ljava/lang/String;II)V", frames[0].Width, frames[0].Height);
+			Report (self, "onPlayBegan", "(Ljava/lang/String;)V");
+			foreach (var frame in frames) {
+				Report (self, "onReceiveData", "(Ljava/lang/String;I)V", frame.Data.Length);
+				Report (self, "onPlayerTime", "(Ljava/lang/String;J)V", frame.Time);
 			}
 		}
 
@@ -118,22 +102,19 @@ namespace SynodorJava
 		}
 	}
 
-	/// <summary>The camera behind a live stream: three frames of its channel, each a header (width,
-	/// height, seconds since the stream began, 16-bit and 32-bit big-endian) and a payload naming the channel.</summary>
+	/// <summary>The camera behind a live stream: three frames of its channel, one a second, in the
+	/// resolution of the stream type (0 main, else sub), each naming the channel.</summary>
 	static class StandInCamera
 	{
-		public static IEnumerable<byte[]> Stream (string deviceId, int channel, int streamType)
+		public record Frame (int Width, int Height, long Time, byte[] Data);
+
+		public static List<Frame> Stream (string deviceId, int channel, int streamType)
 		{
 			(int w, int h) = streamType == 0 ? (1280, 720) : (640, 360);
-			for (uint t = 0; t < 3; t++) {
-				byte[] payload = Encoding.UTF8.GetBytes ($"{deviceId}/{channel}/{(streamType == 0 ? "main" : "sub")}/frame{t}");
-				var frame = new byte[8 + payload.Length];
-				BinaryPrimitives.WriteUInt16BigEndian (frame.AsSpan (0), (ushort) w);
-				BinaryPrimitives.WriteUInt16BigEndian (frame.AsSpan (2), (ushort) h);
-				BinaryPrimitives.WriteUInt32BigEndian (frame.AsSpan (4), t);
-				payload.CopyTo (frame, 8);
-				yield return frame;
-			}
+			var frames = new List<Frame> ();
+			for (int t = 0; t < 3; t++)
+				frames.Add (new Frame (w, h, t, Encoding.UTF8.GetBytes ($"{deviceId}/{channel}/{(streamType == 0 ? "main" : "sub")}/frame{t}")));
+			return frames;
 		}
 	}
 

@@ -1,10 +1,11 @@
 // Stand-in for the Java side of the open-platform SDK's two-way audio: com.synodor.common.talk.NativeAudioTalker
 // (talkers by handle, each with the listener it is handed) and com.synodor.opensdk.listener.PrideNix_TalkerListener
-// (the listener base class, whose callbacks do nothing). The microphone and the device at the other end
+// (the listener base class: its onDataLength, which a listener may leave to it, does nothing). The microphone and the device at the other end
 // are plain stand-ins: the microphone samples a tone, the device plays back what it receives.
 using System;
 using System.Buffers.Binary;
-using System.Collections.Generic;
+using System.Collections.Concurrent;
+using System.Threading;
 using JavaStandIn;
 
 namespace SynodorJava
@@ -16,63 +17,39 @@ namespace SynodorJava
 
 		sealed class Talker
 		{
-			public Talker (string device) { Device = device; }
-			public string Device { get; }
 			public JObject? Listener;
 			public bool Talking;
 		}
 
-		static readonly Dictionary<long, Talker> talkers = new ();
+		static readonly ConcurrentDictionary<long, Talker> talkers = new ();
 		static long next;
 
-		static Talker? Get (long h)
-		{
-			lock (talkers)
-				return talkers.TryGetValue (h, out var t) ? t : null;
-		}
+		static void Tell (Talker t, string name, string signature, params object?[] args) => JavaVM.Call (t.Listener!, name, signature, args);
 
-		static void Tell (Talker t, string name, string signature, params object?[] args)
-		{
-			if (t.Listener != null)
-				JavaVM.Call (t.Listener, name, signature, args);
-		}
-
-		/// <summary>A talker to the device named by the parameter; 0 when it names none.</summary>
+		/// <summary>A talker to the device named by the parameter.</summary>
 		[JavaMethod ("createAudioTalker", "(Ljava/lang/String;)J")]
 		static long CreateAudioTalker (string? device)
 		{
-			if (string.IsNullOrEmpty (device))
-				return 0;
-			lock (talkers) {
-				talkers[++next] = new Talker (device);
-				return next;
-			}
+			long h = Interlocked.Increment (ref next);
+			talkers[h] = new Talker ();
+			return h;
 		}
 
 		[JavaMethod ("destroyAudioTalker", "(J)V")]
-		static void DestroyAudioTalker (long h)
-		{
-			lock (talkers)
-				talkers.Remove (h);
-		}
+		static void DestroyAudioTalker (long h) => talkers.TryRemove (h, out _);
 
 		[JavaMethod ("setListener", "(JLjava/lang/Object;)I")]
 		static int SetListener (long h, JObject? listener)
 		{
-			var t = Get (h);
-			if (t == null)
-				return -1;
-			t.Listener = listener;
+			talkers[h].Listener = listener;
 			return 0;
 		}
 
-		/// <summary>Opens the talk: onTalkResult("0", 0) and onTalkPlayReady; -1 for an unknown handle.</summary>
+		/// <summary>Opens the talk: onTalkResult("0", 0) and onTalkPlayReady.</summary>
 		[JavaMethod ("startTalk", "(J)I")]
 		static int StartTalk (long h)
 		{
-			var t = Get (h);
-			if (t == null)
-				return -1;
+			var t = talkers[h];
 			t.Talking = true;
 			Tell (t, "onTalkResult", "(Ljava/lang/String;I)V", "0", 0);
 			Tell (t, "onTalkPlayReady", "()V");
@@ -80,21 +57,14 @@ namespace SynodorJava
 		}
 
 		[JavaMethod ("stopTalk", "(J)V")]
-		static void StopTalk (long h)
-		{
-			var t = Get (h);
-			if (t != null)
-				t.Talking = false;
-		}
+		static void StopTalk (long h) => talkers[h].Talking = false;
 
 		/// <summary>Samples one frame from the microphone (a tone, 16-bit PCM): onAudioRecord with it and,
-		/// while talking, the device's play-back of it: onDataLength and onAudioReceive. -1 for an unknown handle.</summary>
+		/// while talking, the device's play-back of it: onDataLength and onAudioReceive.</summary>
 		[JavaMethod ("startSampleAudio", "(J)I")]
 		static int StartSampleAudio (long h)
 		{
-			var t = Get (h);
-			if (t == null)
-				return -1;
+			var t = talkers[h];
 			var frame = new byte[Samples * 2];
 			for (int i = 0; i < Samples; i++)
 				BinaryPrimitives.WriteInt16LittleEndian (frame.AsSpan (2 * i), (short) (8000 * Math.Sin (2 * Math.PI * 400 * i / SampleRate)));
@@ -115,28 +85,8 @@ namespace SynodorJava
 	[JavaClass ("com/synodor/opensdk/listener/PrideNix_TalkerListener")]
 	static class PrideNixTalkerListenerJava
 	{
-		[JavaMethod ("onAudioReceive", "([BIIII)V")]
-		static void OnAudioReceive (JObject self, JObject? data, int length, int type, int rate, int bits)
-		{
-		}
-
-		[JavaMethod ("onAudioRecord", "([BIIII)V")]
-		static void OnAudioRecord (JObject self, JObject? data, int length, int type, int rate, int bits)
-		{
-		}
-
 		[JavaMethod ("onDataLength", "(I)V")]
 		static void OnDataLength (JObject self, int length)
-		{
-		}
-
-		[JavaMethod ("onTalkPlayReady", "()V")]
-		static void OnTalkPlayReady (JObject self)
-		{
-		}
-
-		[JavaMethod ("onTalkResult", "(Ljava/lang/String;I)V")]
-		static void OnTalkResult (JObject self, string? code, int type)
 		{
 		}
 	}

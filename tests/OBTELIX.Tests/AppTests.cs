@@ -83,6 +83,7 @@ namespace OBTELIX.Tests
 			}
 			nvr.Dispose ();
 			camera.Dispose ();
+			Directory.Delete (dir, true);
 		}
 
 		[Fact] // job 1 (and the login modes of jobs 2, 4, 5)

@@ -43,22 +43,19 @@ namespace Android.Runtime
 		nint Handle { get; }
 	}
 
-	/// <summary>A JNI argument (jvalue) for the JNIEnv.Call*Method family.</summary>
+	/// <summary>A JNI argument (jvalue) for the JNIEnv.Call*Method family; read as a JniArgumentValue
+	/// (the same 8-byte union).</summary>
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JValue
 	{
-		[FieldOffset (0)] internal bool z;
-		[FieldOffset (0)] internal sbyte b;
-		[FieldOffset (0)] internal char c;
-		[FieldOffset (0)] internal short s;
-		[FieldOffset (0)] internal int i;
-		[FieldOffset (0)] internal long j;
-		[FieldOffset (0)] internal float f;
-		[FieldOffset (0)] internal double d;
-		[FieldOffset (0)] internal nint l;
+		[FieldOffset (0)] bool z;
+		[FieldOffset (0)] short s;
+		[FieldOffset (0)] int i;
+		[FieldOffset (0)] long j;
+		[FieldOffset (0)] double d;
+		[FieldOffset (0)] nint l;
 
 		public JValue (bool value) { this = default; z = value; }
-		public JValue (sbyte value) { this = default; b = value; }
 		public JValue (short value) { this = default; s = value; }
 		public JValue (int value) { this = default; i = value; }
 		public JValue (long value) { this = default; j = value; }

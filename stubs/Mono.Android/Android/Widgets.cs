@@ -1,6 +1,7 @@
 // Stand-in for Android.Widget.Toast (prints its text on a line of its own), Android.OS.Environment
-// (external storage is a folder on this machine), Android.Graphics (Bitmap sizes read from PNG/JPEG
-// headers), Java.IO.File, and one type for each namespace that src/ only imports.
+// (external storage is a folder on this machine), Android.Graphics (Bitmap width read from PNG/JPEG
+// headers), Java.IO.File, Android.Views (View, ViewGroup) and one type for each namespace that src/
+// only imports.
 using System;
 using System.IO;
 using Android.Runtime;
@@ -66,14 +67,9 @@ namespace Android.Graphics
 	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
 	public sealed class Bitmap : Java.Lang.Object
 	{
-		internal Bitmap (int width, int height)
-		{
-			Width = width;
-			Height = height;
-		}
+		internal Bitmap (int width) { Width = width; }
 
 		public int Width { get; }
-		public int Height { get; }
 	}
 
 	[Register ("android/graphics/BitmapFactory", DoNotGenerateAcw = true)]
@@ -92,7 +88,7 @@ namespace Android.Graphics
 				return null;
 			}
 			var size = PngSize (b) ?? JpegSize (b);
-			return size is (int w, int h) && w > 0 && h > 0 ? new Bitmap (w, h) : null;
+			return size is (int w, int h) && w > 0 && h > 0 ? new Bitmap (w) : null;
 		}
 
 		static int Be16 (byte[] b, int i) => (b[i] << 8) | b[i + 1];

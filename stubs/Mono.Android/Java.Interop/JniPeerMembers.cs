@@ -15,7 +15,7 @@ namespace Java.Interop
 			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			InstanceMethods = new JniInstanceMethods (this);
-			InstanceFields = new JniInstanceFields (this);
+			InstanceFields = new JniInstanceFields ();
 			StaticMethods = new JniStaticMethods (this);
 			StaticFields = new JniStaticFields (this);
 		}
@@ -117,7 +117,7 @@ namespace Java.Interop
 
 		public sealed class JniInstanceFields
 		{
-			internal JniInstanceFields (JniPeerMembers members) { }
+			internal JniInstanceFields () { }
 
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Signature.To<bool> (Self (self)[encodedMember]);
 			public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => Signature.To<sbyte> (Self (self)[encodedMember]);
@@ -145,7 +145,7 @@ namespace Java.Interop
 			readonly JniPeerMembers members;
 			internal JniStaticFields (JniPeerMembers members) { this.members = members; }
 
-			JObject Statics => JavaVM.Statics (members.JniPeerTypeName);
+			JObject Statics => JavaVM.ClassObject (members.JniPeerTypeName);
 
 			public int GetInt32Value (string encodedMember) => Signature.To<int> (Statics[encodedMember]);
 			public JniObjectReference GetObjectValue (string encodedMember) => Signature.Ref (Statics[encodedMember]);

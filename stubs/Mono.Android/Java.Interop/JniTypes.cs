@@ -13,7 +13,7 @@ namespace Java.Interop
 	}
 
 	/// <summary>A reference to a Java object: the handle of a JObject on the stand-in heap.</summary>
-	public struct JniObjectReference : IEquatable<JniObjectReference>
+	public struct JniObjectReference
 	{
 		public JniObjectReference (nint handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
 		{
@@ -21,15 +21,11 @@ namespace Java.Interop
 		}
 
 		public nint Handle { get; }
-
-		public bool Equals (JniObjectReference other) => Handle == other.Handle;
-		public override bool Equals (object? obj) => obj is JniObjectReference r && Equals (r);
-		public override int GetHashCode () => Handle.GetHashCode ();
 	}
 
 	/// <summary>One JNI argument (jvalue): the bits of a primitive or the handle of a reference.</summary>
 	[StructLayout (LayoutKind.Explicit)]
-	public struct JniArgumentValue : IEquatable<JniArgumentValue>
+	public struct JniArgumentValue
 	{
 		[FieldOffset (0)] internal bool z;
 		[FieldOffset (0)] internal sbyte b;
@@ -48,29 +44,16 @@ namespace Java.Interop
 		public JniArgumentValue (float value) { this = default; f = value; }
 		public JniArgumentValue (double value) { this = default; d = value; }
 		public JniArgumentValue (nint value) { this = default; l = value; }
-
-		public bool Equals (JniArgumentValue other) => j == other.j;
-		public override bool Equals (object? obj) => obj is JniArgumentValue v && Equals (v);
-		public override int GetHashCode () => j.GetHashCode ();
 	}
 
 	/// <summary>A Java class; PeerReference is the handle of its class object.</summary>
-	public sealed class JniType : IDisposable
+	public sealed class JniType
 	{
 		readonly string name;
-		nint handle;
 
 		internal JniType (string name) { this.name = name; }
 
-		public JniObjectReference PeerReference {
-			get {
-				if (handle == 0)
-					handle = JavaVM.ClassObject (name).Handle;
-				return new JniObjectReference (handle, JniObjectReferenceType.Local);
-			}
-		}
-
-		public void Dispose () { }
+		public JniObjectReference PeerReference => new JniObjectReference (JavaVM.ClassObject (name).Handle, JniObjectReferenceType.Local);
 	}
 
 	/// <summary>A managed object that stands for a Java object.</summary>

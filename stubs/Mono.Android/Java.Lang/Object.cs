@@ -22,8 +22,6 @@ namespace Java.Lang
 		/// <summary>A managed subclass (a callback class, an activity): creates its Java object.</summary>
 		public Object ()
 		{
-			if (handle != 0)
-				return;
 			unsafe {
 				var members = JniPeerMembers;
 				var r = members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);

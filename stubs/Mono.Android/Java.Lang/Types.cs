@@ -1,12 +1,12 @@
-// Stand-in for Mono.Android's java.lang bindings that src/ names: Enum, Integer, IComparable,
-// IRunnable.
+// Stand-in for Mono.Android's java.lang and java.io bindings that src/ names: Enum, Integer,
+// IRunnable, ISerializable.
 using System;
 using Android.Runtime;
 
 namespace Java.Lang
 {
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
-	public abstract class Enum : Object, Java.IO.ISerializable, IComparable
+	public abstract class Enum : Object, Java.IO.ISerializable
 	{
 		protected Enum (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
@@ -24,11 +24,6 @@ namespace Java.Lang
 			o.Value = value;
 			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 		}
-	}
-
-	[Register ("java/lang/Comparable", "", "")]
-	public interface IComparable : IJavaObject
-	{
 	}
 
 	[Register ("java/lang/Runnable", "", "")]

@@ -13,7 +13,6 @@ namespace JavaStandIn
 	{
 		const BindingFlags Declared = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 		static readonly ConcurrentDictionary<(Type, string, string), Delegate?> found = new ();
-		static readonly ConcurrentDictionary<(Type, string), Delegate> handlers = new ();
 
 		/// <summary>The handler delegate for name+signature on a managed peer type, or null when the
 		/// Java implementation runs (the method is neither overridden nor implemented in managed code).</summary>
@@ -75,8 +74,9 @@ namespace JavaStandIn
 		}
 
 		/// <summary>Runs "Handler[:Type, Assembly]": the static Get…Handler of the named type (or of
-		/// the declaring type) returns the delegate to call.</summary>
-		static Delegate Handler (string connector, Type declaring) => handlers.GetOrAdd ((declaring, connector), key => {
+		/// the declaring type) returns the delegate to call (Find caches it).</summary>
+		static Delegate Handler (string connector, Type declaring)
+		{
 			string handler = connector;
 			Type ht = declaring;
 			int colon = connector.IndexOf (':');
@@ -90,13 +90,8 @@ namespace JavaStandIn
 			}
 			var mi = ht.GetMethod (handler, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)
 				?? throw new JavaException ($"Connector method {ht.FullName}.{handler}() not found.");
-			try {
-				return (Delegate) mi.Invoke (null, null)!;
-			} catch (TargetInvocationException e) {
-				JavaVM.Rethrow (e);
-				throw;
-			}
-		});
+			return (Delegate) mi.Invoke (null, BindingFlags.DoNotWrapExceptions, null, null, null)!;
+		}
 
 		/// <summary>Calls the handler as Java would: (jnienv, this, arguments at JNI level).</summary>
 		public static object? Invoke (Delegate handler, JObject target, string signature, object?[] args)
@@ -113,8 +108,8 @@ namespace JavaStandIn
 			object? r;
 			try {
 				r = handler.DynamicInvoke (a);
-			} catch (TargetInvocationException e) {
-				JavaVM.Rethrow (e);
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e.InnerException);
 				throw;
 			}
 			if (sig.Return == "V")

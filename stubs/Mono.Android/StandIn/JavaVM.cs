@@ -3,10 +3,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading;
-using Android.Runtime;
 
 namespace JavaStandIn
 {
@@ -80,7 +77,6 @@ namespace JavaStandIn
 	{
 		static readonly ConcurrentDictionary<nint, JObject> heap = new ();
 		static readonly ConcurrentDictionary<string, JObject> classObjects = new ();
-		static readonly ConcurrentDictionary<string, Lazy<bool>> initialized = new ();
 		static long nextHandle = 0x10000;
 
 		/// <summary>A new object of the class, with every field at its default (no Java constructor runs).</summary>
@@ -132,8 +128,7 @@ namespace JavaStandIn
 
 		public static object? CallStatic (string className, string name, string signature, params object?[] args)
 		{
-			Initialize (className);
-			var (m, owner) = Registry.FindJavaMethod (className, name, signature, wantStatic: true);
+			var (m, _) = Registry.FindJavaMethod (className, name, signature, wantStatic: true);
 			if (m == null)
 				throw new JavaException ($"No Java-side stand-in for static {className.Replace ('/', '.')}.{name}{signature}");
 			return m.Invoke (null, signature, args);
@@ -172,65 +167,31 @@ namespace JavaStandIn
 			return $"{o.ClassName.Replace ('/', '.')}@{o.Handle:x}";
 		}
 
-		/// <summary>The class object ("java/lang/Class", Value = JNI name) of a class.</summary>
+		/// <summary>The class object ("java/lang/Class", Value = JNI name) of a class; it also holds the static fields.</summary>
 		internal static JObject ClassObject (string className) => classObjects.GetOrAdd (className, n => {
 			var o = New ("java/lang/Class");
 			o.Value = n;
 			return o;
 		});
 
-		/// <summary>The object that holds the static fields of a class (its class object), after its
-		/// static initialiser ran.</summary>
-		internal static JObject Statics (string className)
-		{
-			Initialize (className);
-			return ClassObject (className);
-		}
-
-		static void Initialize (string className)
-		{
-			_ = initialized.GetOrAdd (className, n => new Lazy<bool> (() => {
-				var (m, owner) = Registry.FindJavaMethod (n, "<clinit>", "()V", wantStatic: true);
-				if (m != null && owner == n)
-					m.Invoke (null, "()V", Array.Empty<object?> ());
-				return true;
-			})).Value;
-		}
-
-		/// <summary>The handle of a Java value: a JObject, a string (made a Java string), a managed
-		/// peer, or a raw handle.</summary>
-		internal static nint HandleOf (object? value) => value switch {
-			null => 0,
-			JObject o => o.Handle,
-			string s => NewString (s).Handle,
-			IJavaObject j => j.Handle,
-			nint h => h,
-			_ => throw new ArgumentException ($"{value.GetType ()} is not a Java reference."),
-		};
-
-		internal static void Rethrow (TargetInvocationException e)
-		{
-			ExceptionDispatchInfo.Capture (e.InnerException ?? e).Throw ();
-		}
+		/// <summary>The handle of a Java value: a raw handle, or the handle of ToJava (value).</summary>
+		internal static nint HandleOf (object? value) => value is nint h ? h : ToJava (value)?.Handle ?? 0;
 	}
 
 	/// <summary>
 	/// Marks a Java-side stand-in class. Assemblies whose name ends in ".Java" (loaded, or found beside
-	/// the app) are searched for them. Super names the Java superclass (default java/lang/Object).
+	/// the app) are searched for them. Its superclass and interfaces are those of the binding.
 	/// </summary>
 	[AttributeUsage (AttributeTargets.Class)]
 	public sealed class JavaClassAttribute : Attribute
 	{
 		public JavaClassAttribute (string name) { Name = name; }
 		public string Name { get; }
-		public string? Super { get; set; }
-		public string[]? Interfaces { get; set; }
 	}
 
 	/// <summary>
 	/// Marks a method of a Java-side class with its Java name and JNI signature ("&lt;init&gt;" for a
-	/// constructor, "&lt;clinit&gt;" for the static initialiser, run once before the class's first static
-	/// call or static field access). Static Java methods are static C# methods; instance methods are static C# methods
+	/// constructor). Static Java methods are static C# methods; instance methods are static C# methods
 	/// whose first parameter is the JObject self. Parameters: bool, sbyte, char, short, int, long, float,
 	/// double for primitives; string for java/lang/String; JObject? for any reference. Returns: void,
 	/// one of those, or a JObject/string for a reference.

@@ -21,13 +21,7 @@ namespace JavaStandIn
 				return p;
 			Type w = Registry.WrapperType (o.ClassName, t);
 			var ctor = Registry.Activator (w) ?? throw new JavaException ($"{w.FullName} has no (IntPtr, JniHandleOwnership) constructor.");
-			object made;
-			try {
-				made = ctor.Invoke (new object[] { handle, JniHandleOwnership.DoNotTransfer });
-			} catch (TargetInvocationException e) {
-				Rethrow (e);
-				throw;
-			}
+			object made = ctor.Invoke (BindingFlags.DoNotWrapExceptions, null, new object[] { handle, JniHandleOwnership.DoNotTransfer }, null);
 			p = o.Peer;
 			return p != null && t.IsInstanceOfType (p) ? p : made;
 		}

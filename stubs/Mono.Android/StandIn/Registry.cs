@@ -36,13 +36,7 @@ namespace JavaStandIn
 				a[0] = self;
 			for (int k = 0; k < sig.Parameters.Length; k++)
 				a[k + off] = ToParameter (k < args.Length ? args[k] : null, parameters[k + off], sig.Parameters[k]);
-			object? r;
-			try {
-				r = method.Invoke (null, a);
-			} catch (TargetInvocationException e) {
-				JavaVM.Rethrow (e);
-				throw;
-			}
+			object? r = method.Invoke (null, BindingFlags.DoNotWrapExceptions, null, a, null);
 			return sig.Return == "V" ? null : Signature.ToJava (sig.Return, r);
 		}
 
@@ -50,9 +44,7 @@ namespace JavaStandIn
 		{
 			if (t == typeof (string))
 				return v is JObject o ? o.Str : v as string;
-			if (t == typeof (JObject))
-				return Signature.ToJava (descriptor, v);
-			if (t.IsPrimitive)
+			if (t == typeof (JObject) || t.IsPrimitive)
 				return Signature.ToJava (descriptor, v);
 			return v;
 		}
@@ -63,10 +55,8 @@ namespace JavaStandIn
 		/// <summary>A Java class as the stand-in VM knows it.</summary>
 		internal sealed class ClassInfo
 		{
-			public string Name = "";
 			public string? Super;
 			public string[] Interfaces = Array.Empty<string> ();
-			public bool IsInterface;
 			/// <summary>The managed class bound to this Java class (binding, implementor or user subclass).</summary>
 			public Type? ManagedClass;
 			/// <summary>The managed interface bound to this Java interface.</summary>
@@ -89,7 +79,6 @@ namespace JavaStandIn
 			static readonly ConcurrentDictionary<Type, ConstructorInfo> activators = new ();
 			static readonly ConcurrentDictionary<string, Type> typesByName = new ();
 			static int generation;
-			static int assemblyCount;
 			static bool besideLoaded;
 
 			static volatile bool dirty = true;
@@ -99,23 +88,19 @@ namespace JavaStandIn
 				AppDomain.CurrentDomain.AssemblyLoad += (_, _) => dirty = true;
 			}
 
-			/// <summary>Scans assemblies loaded since the last scan; true if any was new.</summary>
-			static bool Scan ()
+			/// <summary>Scans the assemblies loaded since the last scan.</summary>
+			static void Scan ()
 			{
 				if (!dirty)
-					return false;
+					return;
 				lock (gate) {
 					dirty = false;
 					if (!besideLoaded) {
 						besideLoaded = true;
 						LoadJavaAssembliesBesideApp ();
 					}
-					var all = AppDomain.CurrentDomain.GetAssemblies ();
-					if (all.Length == assemblyCount)
-						return false;
-					assemblyCount = all.Length;
 					bool any = false;
-					foreach (var a in all) {
+					foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
 						if (!scanned.Add (a))
 							continue;
 						any = true;
@@ -127,7 +112,6 @@ namespace JavaStandIn
 					}
 					if (any)
 						generation++;
-					return any;
 				}
 			}
 
@@ -189,11 +173,9 @@ namespace JavaStandIn
 
 			static ClassInfo BuildManaged (string name, Type? cls, Type? iface)
 			{
-				var info = new ClassInfo { Name = name, ManagedClass = cls, ManagedInterface = iface, Generation = generation, Known = true };
+				var info = new ClassInfo { ManagedClass = cls, ManagedInterface = iface, Generation = generation, Known = true };
 				Type t = (iface ?? cls)!;
-				if (iface != null) {
-					info.IsInterface = true;
-				} else {
+				if (iface == null) {
 					for (Type? b = t.BaseType; b != null; b = b.BaseType) {
 						var br = b.GetCustomAttribute<RegisterAttribute> (false);
 						if (br != null) {
@@ -227,14 +209,9 @@ namespace JavaStandIn
 					}
 					ClassInfo info = (cls != null || iface != null)
 						? BuildManaged (name, cls, iface)
-						: new ClassInfo { Name = name, Super = name == "java/lang/Object" ? null : "java/lang/Object", Generation = generation };
+						: new ClassInfo { Super = name == "java/lang/Object" ? null : "java/lang/Object", Generation = generation };
 					if (javaSide.TryGetValue (name, out var js)) {
 						info.Known = true;
-						var jc = js.GetCustomAttribute<JavaClassAttribute> (false)!;
-						if (jc.Super != null)
-							info.Super = jc.Super;
-						if (jc.Interfaces != null)
-							info.Interfaces = info.Interfaces.Union (jc.Interfaces).ToArray ();
 						foreach (var m in js.GetMethods (BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)) {
 							foreach (var jm in m.GetCustomAttributes<JavaMethodAttribute> (false))
 								info.Methods[jm.Name + jm.Signature] = new JavaSideMethod (m, Signature.Parse (jm.Signature).Parameters.Length);

@@ -83,20 +83,8 @@ namespace JavaStandIn
 			return r;
 		}
 
-		public static unsafe object?[] Decode (string signature, JValue* args)
-		{
-			var sig = Parse (signature);
-			var r = new object?[sig.Parameters.Length];
-			for (int k = 0; k < r.Length; k++) {
-				JValue a = args[k];
-				r[k] = sig.Parameters[k][0] switch {
-					'Z' => a.z, 'B' => a.b, 'C' => a.c, 'S' => a.s, 'I' => a.i,
-					'J' => a.j, 'F' => a.f, 'D' => a.d,
-					_ => JavaVM.FromHandle (a.l),
-				};
-			}
-			return r;
-		}
+		/// <summary>JValue has the layout of JniArgumentValue (both are the jvalue union).</summary>
+		public static unsafe object?[] Decode (string signature, JValue* args) => Decode (signature, (JniArgumentValue*) args);
 
 		/// <summary>A boxed Java value as the primitive T (numbers convert, null is default).</summary>
 		public static T To<T> (object? value) where T : struct
@@ -131,13 +119,7 @@ namespace JavaStandIn
 					return Convert.ChangeType ((int) c, p);
 				return Convert.ChangeType (value, p);
 			}
-			if (value is string s)
-				return JavaVM.NewString (s);
-			if (value is nint h)
-				return JavaVM.FromHandle (h);
-			if (value is IJavaObject jo)
-				return JavaVM.FromHandle (jo.Handle);
-			return value;
+			return value is nint h ? JavaVM.FromHandle (h) : JavaVM.ToJava (value);
 		}
 	}
 }

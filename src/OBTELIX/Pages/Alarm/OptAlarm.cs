@@ -91,13 +91,13 @@ namespace OBTELIX.Pages.Alarm
                 if (!IsLoginNvr)
                 {
                     bool bReturn = INetSDK.StopListen((long)m_hLoginNvr);
-                    // Logout, handle reset and CleanUp happen only when StopListen succeeds;
+                    // Logout, handle reset and Cleanup happen only when StopListen succeeds;
                     // otherwise the handle is kept.
                     if (bReturn)
                     {
                         try { INetSDK.Logout((long)m_hLoginNvr); } catch (Exception e) { }
                         m_hLoginNvr = IntPtr.Zero;
-                        // CleanUp is SDK-wide, so it also affects the camera session held in
+                        // Cleanup is SDK-wide, so it also affects the camera session held in
                         // m_OpenCamera.
                         INetSDK.Cleanup();
                     }
@@ -164,7 +164,7 @@ namespace OBTELIX.Pages.Alarm
                     {
                         try { INetSDK.Logout((long)m_OpenCamera); } catch (Exception e) { }
                         m_OpenCamera = IntPtr.Zero;
-                        // Shares the SDK-wide CleanUp with the NVR path, so stopping one session
+                        // Shares the SDK-wide Cleanup with the NVR path, so stopping one session
                         // also tears down the other.
                         INetSDK.Cleanup();
                     }
@@ -308,11 +308,11 @@ namespace OBTELIX.Pages.Alarm
 
         #region 图片下载 DownloadAlarmFile
 
+        private readonly List<NET_DOWNLOAD_FILE_CALLBACK> m_FileCallBacks = new List<NET_DOWNLOAD_FILE_CALLBACK>();
+
         /// <summary>
         /// SnapFile holds the snapshot path as raw bytes in a fixed-size buffer.
         /// </summary>
-        private readonly List<NET_DOWNLOAD_FILE_CALLBACK> m_FileCallBacks = new List<NET_DOWNLOAD_FILE_CALLBACK>();
-
         private void DownloadAlarmFile(IList<byte> SnapFile, ObreVoEventList et)
         {
             byte[] serchFile = SnapFile.Select(i => (byte)i).ToArray();
