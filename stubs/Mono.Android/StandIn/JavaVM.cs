@@ -163,7 +163,8 @@ namespace JavaStandIn
 		{
 			var (m, _) = Registry.FindJavaMethod (o.ClassName, "toString", "()Ljava/lang/String;", wantStatic: false);
 			if (m != null)
-				return (m.Invoke (o, "()Ljava/lang/String;", Array.Empty<object?> ()) as JObject)?.Str ?? "null";
+				if ((m.Invoke (o, "()Ljava/lang/String;", Array.Empty<object?> ()) as JObject)?.Str is string s)
+					return s;
 			return $"{o.ClassName.Replace ('/', '.')}@{o.Handle:x}";
 		}
 
@@ -187,6 +188,10 @@ namespace JavaStandIn
 	{
 		public JavaClassAttribute (string name) { Name = name; }
 		public string Name { get; }
+		/// <summary>The static method of the class that answers the members it does not list (constructors
+		/// too): (JObject? self, string name, string signature, object?[] args), self null for a static
+		/// member, returning the Java result (null for void).</summary>
+		public string? Fallback { get; set; }
 	}
 
 	/// <summary>

@@ -16,6 +16,8 @@ namespace JavaStandIn
 	{
 		readonly MethodInfo method;
 		readonly Type[] parameters;
+		/// <summary>For a class's fallback method: the Java name of the member it answers.</summary>
+		readonly string? answers;
 		public bool IsInstance { get; }
 
 		public JavaSideMethod (MethodInfo method, int javaParameterCount)
@@ -27,9 +29,25 @@ namespace JavaStandIn
 				throw new JavaException ($"{method.DeclaringType}.{method.Name}: parameters do not match its [JavaMethod] signature.");
 		}
 
+		/// <summary>The fallback method of a class, answering its member javaName: a static C# method
+		/// (JObject? self, string name, string signature, object?[] args) returning the Java result.</summary>
+		JavaSideMethod (MethodInfo fallback, string javaName, bool isInstance)
+		{
+			method = fallback;
+			parameters = Array.Empty<Type> ();
+			answers = javaName;
+			IsInstance = isInstance;
+		}
+
+		public static JavaSideMethod Fallback (MethodInfo fallback, string javaName, bool isInstance) => new (fallback, javaName, isInstance);
+
 		public object? Invoke (JObject? self, string signature, object?[] args)
 		{
 			var sig = Signature.Parse (signature);
+			if (answers != null) {
+				object? result = method.Invoke (null, BindingFlags.DoNotWrapExceptions, null, new object?[] { self, answers, signature, args }, null);
+				return sig.Return == "V" ? null : Signature.ToJava (sig.Return, result);
+			}
 			int off = IsInstance ? 1 : 0;
 			var a = new object?[parameters.Length];
 			if (IsInstance)
@@ -62,6 +80,8 @@ namespace JavaStandIn
 			/// <summary>The managed interface bound to this Java interface.</summary>
 			public Type? ManagedInterface;
 			public Dictionary<string, JavaSideMethod> Methods = new ();
+			/// <summary>The Java-side method that answers the members Methods does not list, if any.</summary>
+			public MethodInfo? Fallback;
 			public int Generation;
 			/// <summary>Bound to a managed type or a Java-side class (else looked up again after new assemblies load).</summary>
 			public bool Known;
@@ -212,6 +232,10 @@ namespace JavaStandIn
 						: new ClassInfo { Super = name == "java/lang/Object" ? null : "java/lang/Object", Generation = generation };
 					if (javaSide.TryGetValue (name, out var js)) {
 						info.Known = true;
+						string? fallback = js.GetCustomAttribute<JavaClassAttribute> (false)!.Fallback;
+						if (fallback != null)
+							info.Fallback = js.GetMethod (fallback, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+								?? throw new JavaException ($"{js}: no fallback method {fallback}.");
 						foreach (var m in js.GetMethods (BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)) {
 							foreach (var jm in m.GetCustomAttributes<JavaMethodAttribute> (false))
 								info.Methods[jm.Name + jm.Signature] = new JavaSideMethod (m, Signature.Parse (jm.Signature).Parameters.Length);
