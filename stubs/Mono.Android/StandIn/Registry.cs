@@ -246,13 +246,18 @@ namespace JavaStandIn
 				}
 			}
 
-			/// <summary>The Java-side method name+signature of the class or its nearest superclass that has it.</summary>
+			/// <summary>The Java-side method name+signature of the class or its nearest superclass that has it,
+			/// else the fallback of the nearest one that has a fallback.</summary>
 			public static (JavaSideMethod? method, string? owner) FindJavaMethod (string className, string name, string signature, bool wantStatic)
 			{
 				string key = name + signature;
 				for (string? n = className; n != null; n = Class (n).Super) {
 					if (Class (n).Methods.TryGetValue (key, out var m) && m.IsInstance != wantStatic)
 						return (m, n);
+				}
+				for (string? n = className; n != null; n = Class (n).Super) {
+					if (Class (n).Fallback is MethodInfo f)
+						return (JavaSideMethod.Fallback (f, name, !wantStatic), n);
 				}
 				return (null, null);
 			}
