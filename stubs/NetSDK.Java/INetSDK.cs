@@ -1,7 +1,9 @@
-// Stand-in for the Java side of the device SDK (class com.company.NetSDK.INetSDK): exactly the static
-// members the app calls. It talks to the device stand-in (stubs/Device) over TCP on 127.0.0.1 with
-// that program's line protocol, keeps the callbacks it is handed and calls them through the Java VM
-// stand-in (JavaVM.Call), as the SDK's own threads would.
+// Stand-in for the Java side of the device SDK (class com.company.NetSDK.INetSDK): the static members
+// the app calls, with StartListenEx, StartService and StartLogin beside them. It talks to the device
+// stand-in (stubs/Device) over TCP on 127.0.0.1 with that program's line protocol, keeps the callbacks
+// it is handed and calls them through the Java VM stand-in (JavaVM.Call), as the SDK's own threads
+// would. Every other member answers as for a device without that function: the Java default result
+// (false, 0, null), with GetLastError giving NET_UNSUPPORTED.
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -14,13 +16,14 @@ using JavaStandIn;
 
 namespace NetSDK.Java
 {
-	[JavaClass ("com/company/NetSDK/INetSDK")]
+	[JavaClass ("com/company/NetSDK/INetSDK", Fallback = nameof (Unsupported))]
 	public static class INetSDK
 	{
 		// com.company.NetSDK.NET_ALARM_TYPE.NET_ALARM_MIXED: the command of every alarm the devices send.
 		const int NET_ALARM_MIXED = 6;
 		// Error codes GetLastError reports.
-		const int NET_NOERROR = 0, NET_NETWORK_ERROR = 1, NET_LOGIN_ERROR_PASSWORD = 2, NET_INVALID_HANDLE = 3, NET_OPEN_FILE_ERROR = 4;
+		const int NET_NOERROR = 0, NET_NETWORK_ERROR = 1, NET_LOGIN_ERROR_PASSWORD = 2, NET_INVALID_HANDLE = 3, NET_OPEN_FILE_ERROR = 4,
+			NET_UNSUPPORTED = 5;
 		// Size of the snapshot file name buffer in NET_EVENT_MIX_ALARM.snapFile.
 		const int MAX_PATH = 260;
 
@@ -58,6 +61,9 @@ namespace NetSDK.Java
 			return result;
 		}
 
+		/// <summary>Every member the device stand-in does not offer: the Java default result, and NET_UNSUPPORTED.</summary>
+		static object? Unsupported (JObject? self, string name, string signature, object?[] args) => Fail<object?> (NET_UNSUPPORTED, null);
+
 		[JavaMethod ("Init", "(Lcom/company/NetSDK/CB_fDisConnect;)Z")]
 		public static bool Init (JObject? cbDisConnect)
 		{
@@ -94,6 +100,19 @@ namespace NetSDK.Java
 			}
 			sessions [s.Handle] = s;
 			return s.Handle;
+		}
+
+		/// <summary>Logs in as Login does and reports the result to cbLogin from a thread of its own:
+		/// (login handle, ip, port, online, device info, error).</summary>
+		[JavaMethod ("StartLogin", "(Ljava/lang/String;ILjava/lang/String;Ljava/lang/String;ILjava/lang/String;Lcom/company/NetSDK/CB_fHaveLogin;)J")]
+		public static long StartLogin (string ip, int port, string user, string password, int specCap, string capParam, JObject? cbLogin)
+		{
+			long handle = Login (ip, port, user, password, null, null);
+			int error = handle != 0 ? NET_NOERROR : lastError;
+			if (cbLogin != null)
+				new Thread (() => Callback (() => JavaVM.Call (cbLogin, "invoke", "(JLjava/lang/String;IZLcom/company/NetSDK/NET_DEVICEINFO_Ex;I)V",
+					handle, ip, port, handle != 0, JavaVM.New ("com/company/NetSDK/NET_DEVICEINFO_Ex"), error))) { IsBackground = true, Name = "NetSDK login" }.Start ();
+			return handle;
 		}
 
 		// Reads a session's lines: replies go to the waiting request, alarms to the message callback.
@@ -155,6 +174,9 @@ namespace NetSDK.Java
 			s.Listening = false;
 			return Fail (NET_NETWORK_ERROR, false);
 		}
+
+		[JavaMethod ("StartListenEx", "(J)Z")]
+		public static bool StartListenEx (long loginId) => StartListen (loginId);
 
 		[JavaMethod ("StopListen", "(J)Z")]
 		public static bool StopListen (long loginId)
@@ -221,6 +243,9 @@ namespace NetSDK.Java
 			}) { IsBackground = true, Name = "NetSDK alarm server" }.Start ();
 			return handle;
 		}
+
+		[JavaMethod ("StartService", "(SLjava/lang/String;ILcom/company/NetSDK/CB_fServiceCallBack;)J")]
+		public static long StartService (short port, string ip, int timeout, JObject? cbListen) => ListenServer (ip, port, timeout, cbListen);
 
 		static void Serve (long handle, TcpClient tcp, JObject? cbListen)
 		{

@@ -1,0 +1,46 @@
+// The device SDK's Java side beyond the members the app calls: StartLogin reporting through its
+// callback, and a member the device stand-in does not offer answering "not supported".
+using System.Collections.Concurrent;
+using Com.Company.NetSDK;
+using DeviceStandIn;
+using Xunit;
+
+namespace OBTELIX.Tests
+{
+	// The SDK's error and sessions are static, as in AppTests.
+	[Collection ("App")]
+	public class NetSdkJavaSideTests
+	{
+		class HaveLogin : Java.Lang.Object, ICB_fHaveLogin
+		{
+			public readonly BlockingCollection<(long handle, string ip, int port, bool online, int error)> Calls = new ();
+
+			public void Invoke (long lLoginID, string pchDVRIP, int nDVRPort, bool bOnline, NET_DEVICEINFO_Ex deviceInfo, int nError)
+				=> Calls.Add ((lLoginID, pchDVRIP, nDVRPort, bOnline, nError));
+		}
+
+		[Fact]
+		public void StartLoginReportsTheLoginThroughItsCallback ()
+		{
+			using var device = new Device ("NVR", 0, "admin", "secret", ".");
+			device.Start ();
+			var callback = new HaveLogin ();
+
+			long handle = INetSDK.StartLogin ("127.0.0.1", device.Port, "admin", "secret", 0, null, callback);
+
+			Assert.True (callback.Calls.TryTake (out var call, 5000));
+			Assert.NotEqual (0, handle);
+			Assert.Equal ((handle, "127.0.0.1", device.Port, true, 0), call);
+			Assert.Equal (1, device.Sessions);
+			Assert.True (INetSDK.Logout (handle));
+		}
+
+		[Fact]
+		public void MemberTheDeviceDoesNotOfferAnswersNotSupported ()
+		{
+			Assert.False (INetSDK.SnapPictureToFile (1, new NET_IN_SNAP_PIC_TO_FILE_PARAM (), new NET_OUT_SNAP_PIC_TO_FILE_PARAM (), 3000));
+			// The stand-in's NET_UNSUPPORTED: the binding has no constant for it.
+			Assert.Equal (5, INetSDK.GetLastError ());
+		}
+	}
+}
