@@ -1,7 +1,8 @@
 // Stand-in for the Java side of the open-platform SDK's two-way audio: com.synodor.common.talk.NativeAudioTalker
-// (talkers by handle, each with the listener it is handed) and com.synodor.opensdk.listener.PrideNix_TalkerListener
-// (the listener base class: its onDataLength, which a listener may leave to it, does nothing). The microphone and the device at the other end
-// are plain stand-ins: the microphone samples a tone, the device plays back what it receives.
+// (talkers by handle, each with the listener it is handed, talking and playing the device's sound or not) and
+// com.synodor.opensdk.listener.PrideNix_TalkerListener (the listener base class: its onDataLength, which a listener
+// may leave to it, does nothing). The microphone and the device at the other end are plain stand-ins: the microphone
+// samples a tone, the device plays back what it receives.
 using System;
 using System.Buffers.Binary;
 using System.Collections.Concurrent;
@@ -19,6 +20,8 @@ namespace SynodorJava
 		{
 			public JObject? Listener;
 			public bool Talking;
+			/// <summary>Whether the talker plays the device's sound on the speaker (playSound, stopSound).</summary>
+			public bool Playing;
 		}
 
 		static readonly ConcurrentDictionary<long, Talker> talkers = new ();
@@ -73,6 +76,20 @@ namespace SynodorJava
 				Tell (t, "onDataLength", "(I)V", frame.Length);
 				Tell (t, "onAudioReceive", "([BIIII)V", JavaVM.NewArray ("[B", (byte[]) frame.Clone ()), frame.Length, 0, SampleRate, Bits);
 			}
+			return 0;
+		}
+
+		[JavaMethod ("playSound", "(J)I")]
+		static int PlaySound (long h)
+		{
+			talkers[h].Playing = true;
+			return 0;
+		}
+
+		[JavaMethod ("stopSound", "(J)I")]
+		static int StopSound (long h)
+		{
+			talkers[h].Playing = false;
 			return 0;
 		}
 

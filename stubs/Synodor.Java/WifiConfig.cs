@@ -1,6 +1,7 @@
 // Stand-in for the Java side of the open-platform SDK's wifi configuration: com.synodor.common.configwifi.SmartConfig
-// (smart config, sent to devices in range) and com.synodor.common.softap.SoftAPConfig (config through
-// the device's own access point). The device that takes the wifi is a device of StandInLan (Devices.cs).
+// (smart config, sent to devices in range), com.synodor.common.configwifi.LCSmartConfig (its static form) and
+// com.synodor.common.softap.SoftAPConfig (config through the device's own access point). The device that takes
+// the wifi is a device of StandInLan (Devices.cs).
 using JavaStandIn;
 
 namespace SynodorJava
@@ -24,6 +25,21 @@ namespace SynodorJava
 				return -1;
 			d.Ssid = ssid;
 			return 0;
+		}
+	}
+
+	[JavaClass ("com/synodor/common/configwifi/LCSmartConfig")]
+	static class LCSmartConfigJava
+	{
+		/// <summary>As SmartConfig.startConfig, with the config type p4 an LCSmartConfig$ConfigType.</summary>
+		[JavaMethod ("startConfig", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/synodor/common/configwifi/LCSmartConfig$ConfigType;Ljava/lang/String;ZII)I")]
+		static int StartConfig (string? serial, string? ssid, string? password, string? security, JObject? type, string? mac, bool p6, int p7, int p8)
+			=> SmartConfigJava.Join (serial, ssid);
+
+		/// <summary>The config ends before startConfig returns, so there is nothing to stop.</summary>
+		[JavaMethod ("stopConfig", "()V")]
+		static void StopConfig ()
+		{
 		}
 	}
 
