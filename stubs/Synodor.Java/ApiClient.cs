@@ -1,11 +1,17 @@
 // Stand-in for the Java side of the open-platform SDK's cloud API beans
-// (com.synodor.opensdk.api.client.BaseRequest / BaseResponse and the beans that extend them):
+// (com.synodor.opensdk.api.client.BaseRequest / BaseResponse and the beans that extend them, in
+// com.synodor.opensdk.api.bean and com.synodor.opensdk.media.DeviceInfo):
 // build() turns the fields set on the request's data into the request body, createResponse() makes
 // the bean's response, and parseData() reads the JSON it is given into the response's data.
-// The Java fields of a bean's data classes are listed in BeanFields (those of DeviceList that the
-// example and the tests set or read).
+// The Java fields of a bean's data classes are those the binding registers (BeanFields).
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Text.Json.Nodes;
+using Android.Runtime;
 using JavaStandIn;
 
 namespace SynodorJava
@@ -58,59 +64,108 @@ namespace SynodorJava
 		}
 	}
 
-	/// <summary>The Java fields ("name.signature") of the bean data classes, and their JSON form.
-	/// A list field "xs" holds elements of the nested class "$XsElement".</summary>
+	/// <summary>
+	/// The Java fields of the bean data classes, and their JSON form. A class's fields are the
+	/// properties of its binding (the type whose [Register] names the class) that carry a [Register]
+	/// field name; the property's type gives the Java type. A list field "xs" holds elements of the
+	/// nested class "$XsElement".
+	/// </summary>
 	static class BeanFields
 	{
 		const string S = "Ljava/lang/String;", L = "Ljava/util/List;";
-		const string DeviceList = "com/synodor/opensdk/api/bean/DeviceList";
 
-		static readonly Dictionary<string, (string Name, string Sig)[]> fields = new () {
-			[DeviceList + "$RequestData"] = new[] { ("method", S), ("queryRange", S), ("token", S) },
-			[DeviceList + "$ResponseData"] = new[] { ("count", "I"), ("devices", L) },
-			[DeviceList + "$ResponseData$DevicesElement"] = new[] {
-				("canBeUpgrade", "Z"), ("channels", L), ("deviceId", S), ("deviceModel", S), ("name", S), ("status", "I"), ("version", S) },
-			[DeviceList + "$ResponseData$DevicesElement$ChannelsElement"] = new[] {
-				("channelId", "I"), ("channelName", S), ("channelOnline", "Z") },
-		};
+		sealed record Field (string Name, string Sig)
+		{
+			public string Key => Name + "." + Sig;
+		}
 
-		/// <summary>The string fields of obj that are set, as JSON (the request data have only strings).</summary>
+		static readonly ConcurrentDictionary<string, Field[]> fields = new ();
+
+		static Field[] Of (string cls) => fields.GetOrAdd (cls, c => {
+			var binding = AppDomain.CurrentDomain.GetAssemblies ()
+				.Where (a => a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"))
+				.SelectMany (a => a.GetTypes ())
+				.First (t => t.IsClass && t.GetCustomAttribute<RegisterAttribute> (false)?.Name == c);
+			return binding.GetProperties (BindingFlags.Instance | BindingFlags.Public)
+				.Select (p => (p, r: p.GetCustomAttribute<RegisterAttribute> () ?? p.GetMethod?.GetCustomAttribute<RegisterAttribute> ()
+					?? p.SetMethod?.GetCustomAttribute<RegisterAttribute> ()))
+				.Where (x => x.r is { Signature: null })
+				.Select (x => new Field (x.r!.Name, JavaType (x.p.PropertyType)))
+				.ToArray ();
+		});
+
+		/// <summary>The JNI type of a field whose property has the .NET type t.</summary>
+		static string JavaType (Type t)
+		{
+			if (t == typeof (string))
+				return S;
+			if (t == typeof (int))
+				return "I";
+			if (t == typeof (long))
+				return "J";
+			if (t == typeof (double))
+				return "D";
+			if (t == typeof (bool))
+				return "Z";
+			if (typeof (IEnumerable).IsAssignableFrom (t))
+				return L;
+			return "L" + t.GetCustomAttribute<RegisterAttribute> (false)!.Name + ";";
+		}
+
+		/// <summary>The fields of obj that are set, as JSON. An unset primitive reads as its default,
+		/// so primitives at 0 or false count as unset.</summary>
 		public static JsonObject ToJson (JObject obj)
 		{
 			var json = new JsonObject ();
-			foreach (var (name, sig) in fields[obj.ClassName])
-				if (obj[name + "." + sig] is JObject { Str: string s })
-					json[name] = s;
+			foreach (var f in Of (obj.ClassName))
+				if (ToNode (obj[f.Key]) is JsonNode v)
+					json[f.Name] = v;
 			return json;
 		}
+
+		static JsonNode? ToNode (object? value) => value switch {
+			null or false or 0 or 0L or 0d => null,
+			bool b => JsonValue.Create (b),
+			int i => JsonValue.Create (i),
+			long l => JsonValue.Create (l),
+			double d => JsonValue.Create (d),
+			JObject { Str: string s } => JsonValue.Create (s),
+			JObject { Value: List<JObject?> items } => new JsonArray (items.Select (ToNode).ToArray ()),
+			JObject o => ToJson (o),
+			_ => null,
+		};
 
 		/// <summary>A new object of the class with the fields the JSON has.</summary>
 		public static JObject FromJson (string cls, JObject json)
 		{
 			var obj = JavaVM.New (cls);
-			foreach (var (name, sig) in fields[cls]) {
-				if (!(bool) JavaVM.Call (json, "has", "(Ljava/lang/String;)Z", name)!)
-					continue;
-				string key = name + "." + sig;
-				switch (sig) {
-				case S: obj[key] = JavaVM.Call (json, "optString", "(Ljava/lang/String;)Ljava/lang/String;", name); break;
-				case "I": obj[key] = JavaVM.Call (json, "optInt", "(Ljava/lang/String;)I", name); break;
-				case "Z": obj[key] = JavaVM.Call (json, "optBoolean", "(Ljava/lang/String;)Z", name); break;
-				case L:
-					var items = new List<JObject?> ();
-					if (JavaVM.Call (json, "optJSONArray", "(Ljava/lang/String;)Lorg/json/JSONArray;", name) is JObject array) {
-						string element = cls + "$" + char.ToUpperInvariant (name[0]) + name.Substring (1) + "Element";
-						int n = (int) JavaVM.Call (array, "length", "()I")!;
-						for (int i = 0; i < n; i++)
-							items.Add (FromJson (element, (JObject) JavaVM.Call (array, "optJSONObject", "(I)Lorg/json/JSONObject;", i)!));
-					}
-					var list = JavaVM.New ("java/util/ArrayList");
-					list.Value = items;
-					obj[key] = list;
-					break;
-				}
+			foreach (var f in Of (cls)) {
+				if ((bool) JavaVM.Call (json, "has", "(Ljava/lang/String;)Z", f.Name)!)
+					obj[f.Key] = f.Sig switch {
+						"I" => JavaVM.Call (json, "optInt", "(Ljava/lang/String;)I", f.Name),
+						"J" => JavaVM.Call (json, "optLong", "(Ljava/lang/String;)J", f.Name),
+						"D" => JavaVM.Call (json, "optDouble", "(Ljava/lang/String;)D", f.Name),
+						"Z" => JavaVM.Call (json, "optBoolean", "(Ljava/lang/String;)Z", f.Name),
+						S => JavaVM.Call (json, "optString", "(Ljava/lang/String;)Ljava/lang/String;", f.Name),
+						L => List (cls + "$" + char.ToUpperInvariant (f.Name[0]) + f.Name.Substring (1) + "Element",
+							JavaVM.Call (json, "optJSONArray", "(Ljava/lang/String;)Lorg/json/JSONArray;", f.Name) as JObject),
+						_ => JavaVM.Call (json, "optJSONObject", "(Ljava/lang/String;)Lorg/json/JSONObject;", f.Name) is JObject o
+							? FromJson (f.Sig.Substring (1, f.Sig.Length - 2), o) : null,
+					};
 			}
 			return obj;
+		}
+
+		/// <summary>A java.util.ArrayList of the array's objects read as the element class.</summary>
+		static JObject List (string element, JObject? array)
+		{
+			var items = new List<JObject?> ();
+			int n = array == null ? 0 : (int) JavaVM.Call (array, "length", "()I")!;
+			for (int i = 0; i < n; i++)
+				items.Add (JavaVM.Call (array!, "optJSONObject", "(I)Lorg/json/JSONObject;", i) is JObject o ? FromJson (element, o) : null);
+			var list = JavaVM.New ("java/util/ArrayList");
+			list.Value = items;
+			return list;
 		}
 	}
 }

@@ -23,6 +23,12 @@ namespace SynodorJava
 		[JavaMethod ("optInt", "(Ljava/lang/String;)I")]
 		static int OptInt (JObject self, string? name) => Opt (self, name, 0);
 
+		[JavaMethod ("optLong", "(Ljava/lang/String;)J")]
+		static long OptLong (JObject self, string? name) => Opt (self, name, 0L);
+
+		[JavaMethod ("optDouble", "(Ljava/lang/String;)D")]
+		static double OptDouble (JObject self, string? name) => Opt (self, name, double.NaN);
+
 		[JavaMethod ("optBoolean", "(Ljava/lang/String;)Z")]
 		static bool OptBoolean (JObject self, string? name) => Opt (self, name, false);
 
@@ -31,6 +37,9 @@ namespace SynodorJava
 
 		[JavaMethod ("optJSONArray", "(Ljava/lang/String;)Lorg/json/JSONArray;")]
 		static JObject? OptJSONArray (JObject self, string? name) => Get (self, name) is JsonArray a ? Wrap ("org/json/JSONArray", a) : null;
+
+		[JavaMethod ("optJSONObject", "(Ljava/lang/String;)Lorg/json/JSONObject;")]
+		static JObject? OptJSONObject (JObject self, string? name) => Get (self, name) is JsonObject o ? Wrap ("org/json/JSONObject", o) : null;
 
 		internal static JObject Wrap (string cls, JsonNode node)
 		{

@@ -39,6 +39,26 @@ namespace OBTELIX.Tests
 		}
 
 		[Fact]
+		public void CloudApiBeans_BuildNumbersAndParseBooleansLongsAndNestedLists ()
+		{
+			var ptz = new ControlPTZ { Data = new ControlPTZ.RequestData { Method = "controlMovePTZ", DeviceId = "D1", Operation = "move", H = 0.5, V = -1 } };
+			Assert.True (ptz.Build (1));
+			var ptzParams = JsonNode.Parse (ptz.ToString ())!["params"];
+			Assert.True (JsonNode.DeepEquals (JsonNode.Parse ("""{"deviceId":"D1","operation":"move","h":0.5,"v":-1}"""), ptzParams), ptzParams!.ToJsonString ());
+
+			var request = new GroupDeviceList { Data = new GroupDeviceList.RequestData { Method = "groupDeviceList", GroupId = 5000000000L } };
+			Assert.True (request.Build (1));
+			Assert.Equal (5000000000L, (long) JsonNode.Parse (request.ToString ())!["params"]!["groupId"]!);
+			var response = Assert.IsType<GroupDeviceList.Response> (request.CreateResponse ());
+			response.ParseData (new JSONObject ("{\"devices\":[{\"deviceId\":\"D2\",\"online\":true,\"shareState\":2," +
+				"\"channels\":[{\"channelId\":4,\"shareTime\":1700000000123,\"channelBeSharedTo\":true}]}]}"));
+			var device = Assert.IsType<GroupDeviceList.ResponseData.DevicesElement> (Assert.Single (response.Data.Devices));
+			Assert.Equal (("D2", true, 2, false), (device.DeviceId, device.Online, device.ShareState, device.BeSharedTo));
+			var channel = Assert.IsType<GroupDeviceList.ResponseData.DevicesElement.ChannelsElement> (Assert.Single (device.Channels));
+			Assert.Equal ((4, 1700000000123L, true), (channel.ChannelId, channel.ShareTime, channel.ChannelBeSharedTo));
+		}
+
+		[Fact]
 		public void PlayWindow_PlaysAndItsAdapterRaisesEventsWithTheWindowIndex ()
 		{
 			var window = new PrideNix_PlayWindow ();
