@@ -14,7 +14,7 @@ using JavaStandIn;
 
 namespace SynodorJava
 {
-	[JavaClass ("com/synodor/opensdk/media/PrideNix_PlayWindow")]
+	[JavaClass ("com/synodor/opensdk/media/PrideNix_PlayWindow", Fallback = nameof (Other))]
 	static class PrideNixPlayWindowJava
 	{
 		const string IndexField = "index.I";
@@ -29,6 +29,9 @@ namespace SynodorJava
 		/// <summary>The code onPlayerResult reports for the play forms that take a PrideNix_Param* object:
 		/// nothing can be set on one from C#, so it names nothing to play.</summary>
 		internal const string ParamFailureCode = "-1";
+
+		/// <summary>The members not listed here (replays of other services): the Java default.</summary>
+		static object? Other (JObject? self, string name, string signature, object?[] args) => null;
 
 		static Player P (JObject self) => PlayWindowJava.Of ((JObject) self[PlayWindowField]!);
 
