@@ -19,6 +19,9 @@ namespace SynodorJava
 		[JavaMethod ("setListener", "(Lcom/synodor/opensdk/listener/PrideNix_DownloadListener;)V")]
 		static void SetListener (JObject? l) => listener = l;
 
+		[JavaMethod ("getListener", "()Lcom/synodor/opensdk/listener/PrideNix_DownloadListener;")]
+		static JObject? GetListener () => listener;
+
 		/// <summary>Downloads record p5 of device p3, channel p4 (token p2) into file p1 with the type p6.</summary>
 		[JavaMethod ("startDownload", "(ILjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;IIF)V")]
 		static void StartDownload (int index, string? file, string? token, string? deviceId, string? channelId, string? recordId, int type, int p7, float speed)
