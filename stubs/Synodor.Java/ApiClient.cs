@@ -81,11 +81,16 @@ namespace SynodorJava
 
 		static readonly ConcurrentDictionary<string, Field[]> fields = new ();
 
+		/// <summary>The binding classes by the Java class their [Register] names (read once, when the first
+		/// bean is built or parsed: the bindings are loaded by then).</summary>
+		static readonly Lazy<ILookup<string, Type>> bindings = new (() => AppDomain.CurrentDomain.GetAssemblies ()
+			.Where (a => a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"))
+			.SelectMany (a => a.GetTypes ())
+			.Where (t => t.IsClass && t.GetCustomAttribute<RegisterAttribute> (false) != null)
+			.ToLookup (t => t.GetCustomAttribute<RegisterAttribute> (false)!.Name));
+
 		static Field[] Of (string cls) => fields.GetOrAdd (cls, c => {
-			var binding = AppDomain.CurrentDomain.GetAssemblies ()
-				.Where (a => a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"))
-				.SelectMany (a => a.GetTypes ())
-				.First (t => t.IsClass && t.GetCustomAttribute<RegisterAttribute> (false)?.Name == c);
+			var binding = bindings.Value[c].First ();
 			return binding.GetProperties (BindingFlags.Instance | BindingFlags.Public)
 				.Select (p => (p, r: p.GetCustomAttribute<RegisterAttribute> () ?? p.GetMethod?.GetCustomAttribute<RegisterAttribute> ()
 					?? p.SetMethod?.GetCustomAttribute<RegisterAttribute> ()))

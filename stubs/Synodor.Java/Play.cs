@@ -20,7 +20,6 @@ namespace SynodorJava
 		const string IndexField = "index.I";
 		const string PlayWindowField = "playWindow.Lcom/synodor/common/play/PlayWindow;";
 		const string AHField = "aH.Z";
-		const string CustomContextField = "customContext.Ljava/lang/String;";
 		const string LoginObserverField = "loginObserver.Lcom/synodor/opensdk/media/LoginListener$ILoginObserver;";
 		const string WindowListenerField = "windowListener.Lcom/synodor/opensdk/listener/PrideNix_EventListener;";
 		const string VideoParameterField = "videoParameter.Lcom/synodor/opensdk/media/VideoPlayParameter;";
@@ -30,7 +29,8 @@ namespace SynodorJava
 		/// nothing can be set on one from C#, so it names nothing to play.</summary>
 		internal const string ParamFailureCode = "-1";
 
-		/// <summary>The members not listed here (replays of other services): the Java default.</summary>
+		/// <summary>The members not listed here: the view (nothing is drawn here), the end of a zoom, the
+		/// obfuscated members, the custom context (nothing sets it) and replays of other services: the Java default.</summary>
 		static object? Other (JObject? self, string name, string signature, object?[] args) => null;
 
 		static Player P (JObject self) => PlayWindowJava.Of ((JObject) self[PlayWindowField]!);
@@ -186,11 +186,6 @@ namespace SynodorJava
 		[JavaMethod ("doEZooming", "(F)V")]
 		static void DoEZooming (JObject self, float factor) => P (self).Zooming (factor);
 
-		[JavaMethod ("doEZoomEnd", "()V")]
-		static void DoEZoomEnd (JObject self)
-		{
-		}
-
 		[JavaMethod ("doTranslateBegin", "()Z")]
 		static bool DoTranslateBegin (JObject self) => P (self).PanBegin ();
 
@@ -210,10 +205,6 @@ namespace SynodorJava
 
 		[JavaMethod ("setAH", "(Z)V")]
 		static void SetAH (JObject self, bool on) => self[AHField] = on;
-
-		/// <summary>No binding sets it: null.</summary>
-		[JavaMethod ("getCustomContext", "()Ljava/lang/String;")]
-		static JObject? GetCustomContext (JObject self) => self[CustomContextField] as JObject;
 
 		[JavaMethod ("getLoginObserver", "()Lcom/synodor/opensdk/media/LoginListener$ILoginObserver;")]
 		static JObject? GetLoginObserver (JObject self) => self[LoginObserverField] as JObject;
@@ -245,48 +236,6 @@ namespace SynodorJava
 		{
 			if (self[WindowListenerField] is JObject l)
 				JavaVM.Call (l, "onPlayerResult", "(ILjava/lang/String;I)V", self[IndexField], code, type);
-		}
-
-		// ---- the view (nothing is drawn here) and the obfuscated members: nothing to do ---------
-
-		[JavaMethod ("showPlayRander", "()V")]
-		static void ShowPlayRander (JObject self)
-		{
-		}
-
-		[JavaMethod ("hidePlayRander", "()V")]
-		static void HidePlayRander (JObject self)
-		{
-		}
-
-		[JavaMethod ("openTouchListener", "()V")]
-		static void OpenTouchListener (JObject self)
-		{
-		}
-
-		[JavaMethod ("releaseSubView", "()V")]
-		static void ReleaseSubView (JObject self)
-		{
-		}
-
-		[JavaMethod ("setCleanScreenColor", "(IIII)V")]
-		static void SetCleanScreenColor (JObject self, int p0, int p1, int p2, int p3)
-		{
-		}
-
-		[JavaMethod ("a", "()V")]
-		static void A (JObject self)
-		{
-		}
-
-		[JavaMethod ("a", "(Ljava/lang/String;I)V")]
-		static void A (JObject self, string? p0, int p1)
-		{
-		}
-
-		[JavaMethod ("b", "(Ljava/lang/String;I)V")]
-		static void B (JObject self, string? p0, int p1)
-		{
 		}
 	}
 

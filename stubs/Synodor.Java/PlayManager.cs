@@ -8,11 +8,15 @@ using JavaStandIn;
 
 namespace SynodorJava
 {
-	[JavaClass ("com/synodor/common/play/PlayManager")]
+	[JavaClass ("com/synodor/common/play/PlayManager", Fallback = nameof (Ignored))]
 	static class PlayManagerJava
 	{
 		static readonly ConcurrentDictionary<long, Player> players = new ();
 		static long next;
+
+		/// <summary>The view and network settings and the end of a zoom (nothing is drawn or waited for here):
+		/// taken, changing nothing.</summary>
+		static object? Ignored (JObject? self, string name, string signature, object?[] args) => null;
 
 		static Player P (long h) => players[h];
 
@@ -169,11 +173,6 @@ namespace SynodorJava
 		[JavaMethod ("doEZooming", "(FJ)V")]
 		static void DoEZooming (float factor, long h) => P (h).Zooming (factor);
 
-		[JavaMethod ("doEZoomEnd", "(J)V")]
-		static void DoEZoomEnd (long h)
-		{
-		}
-
 		[JavaMethod ("getTranslateX", "(J)F")]
 		static float GetTranslateX (long h) => P (h).X;
 
@@ -199,48 +198,6 @@ namespace SynodorJava
 			var p = P (h);
 			p.Scale = 1;
 			p.X = p.Y = 0;
-		}
-
-		// ---- the view and the network (nothing is drawn or waited for here) ---------------------
-
-		[JavaMethod ("setSurfaceView", "(Ljava/lang/Object;J)V")]
-		static void SetSurfaceView (JObject? view, long h)
-		{
-		}
-
-		[JavaMethod ("setView", "(Ljava/lang/Object;J)V")]
-		static void SetView (JObject? view, long h)
-		{
-		}
-
-		[JavaMethod ("renderVideo", "(ZJ)V")]
-		static void RenderVideo (bool on, long h)
-		{
-		}
-
-		[JavaMethod ("refreshPlayView", "(J)V")]
-		static void RefreshPlayView (long h)
-		{
-		}
-
-		[JavaMethod ("keepLastFrameAsync", "(J)V")]
-		static void KeepLastFrameAsync (long h)
-		{
-		}
-
-		[JavaMethod ("setCleanScreenColor", "(IIIIJ)V")]
-		static void SetCleanScreenColor (int p0, int p1, int p2, int p3, long h)
-		{
-		}
-
-		[JavaMethod ("setPlayMethod", "(IIIIJ)V")]
-		static void SetPlayMethod (int p0, int p1, int p2, int p3, long h)
-		{
-		}
-
-		[JavaMethod ("setNetWaitTime", "(IJ)V")]
-		static void SetNetWaitTime (int time, long h)
-		{
 		}
 
 		/// <summary>Takes any picture enhance mode for a player's handle (nothing is drawn here to enhance).</summary>
