@@ -1,8 +1,7 @@
 // Stand-in for the Java side of the open-platform SDK's two-way audio: com.synodor.common.talk.NativeAudioTalker
-// (talkers by handle, each with the listener it is handed, talking and playing the device's sound or not) and
-// com.synodor.opensdk.listener.PrideNix_TalkerListener (the listener base class: its onDataLength, which a listener
-// may leave to it, does nothing). The microphone and the device at the other end are plain stand-ins: the microphone
-// samples a tone, the device plays back what it receives.
+// (talkers by handle, each with the listener it is handed, talking and playing the device's sound or not). The
+// microphone and the device at the other end are plain stand-ins: the microphone samples a tone, the device plays
+// back what it receives.
 using System;
 using System.Buffers.Binary;
 using System.Collections.Concurrent;
@@ -95,15 +94,6 @@ namespace SynodorJava
 
 		[JavaMethod ("stopSampleAudio", "(J)V")]
 		static void StopSampleAudio (long h)
-		{
-		}
-	}
-
-	[JavaClass ("com/synodor/opensdk/listener/PrideNix_TalkerListener")]
-	static class PrideNixTalkerListenerJava
-	{
-		[JavaMethod ("onDataLength", "(I)V")]
-		static void OnDataLength (JObject self, int length)
 		{
 		}
 	}

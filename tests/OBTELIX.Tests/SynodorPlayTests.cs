@@ -1,6 +1,7 @@
 // Tests of the Com.Synodor play bindings (PrideNix_PlayWindow's play modes and controls, PlayManager's
-// handle API) against the open-platform SDK's Java side stand-in (stubs/Synodor.Java).
+// handle API, the event listener base class and its proxy) against the open-platform SDK's Java side stand-in (stubs/Synodor.Java).
 using Com.Synodor.Common.Play;
+using Com.Synodor.Opensdk.Listener;
 using Com.Synodor.Opensdk.Media;
 using Xunit;
 
@@ -95,6 +96,35 @@ namespace OBTELIX.Tests
 			PlayManager.DestroyObject (h);
 			Assert.False (PlayManager.IsOptHandleOK ("play", h));
 			Assert.Equal (new[] { "result 6 0", "began 6", "time 6 0", "time 6 1", "time 6 2", "finished 6" }, seen);
+		}
+
+		/// <summary>An event listener that overrides only OnPlayerResult; the base class does nothing for the rest.</summary>
+		sealed class ResultListener : PrideNix_EventListener
+		{
+			public readonly List<string> Seen = new ();
+			public override void OnPlayerResult (int p0, string p1, int p2) => Seen.Add ($"result {p0} {p1} {p2}");
+		}
+
+		[Fact]
+		public void EventListenerOverridingOnlyOnPlayerResult_GetsItAndThePlayGoesOn ()
+		{
+			var window = new PrideNix_PlayWindow ();
+			window.InitPlayWindow (null, null, 7, false);
+			var listener = new ResultListener ();
+			new PlayerListenerAdapter (window) { EventListener = listener };
+			window.PlayRtspReal ("tok", "SN-L", "", 0, 0, false);
+			Assert.True (window.Playing);
+			window.StopRtspReal (true);
+			Assert.Equal (new[] { "result 7 0 0" }, listener.Seen);
+		}
+
+		[Fact]
+		public void EventListenerProxy_PassesACallbackOnToItsListener ()
+		{
+			var listener = new ResultListener ();
+			var proxy = new PrideNix_EventListenerProxy (new PrideNix_PlayWindow (), listener);
+			proxy.OnPlayerResult (2, "7", 1);
+			Assert.Equal (new[] { "result 2 7 1" }, listener.Seen);
 		}
 	}
 }
