@@ -2,6 +2,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Text;
 using Com.Company.NetSDK;
+using Com.Synodor.Common.Configwifi;
 using JavaStandIn;
 using Xunit;
 
@@ -69,6 +70,23 @@ namespace OBTELIX.Tests
 			Assert.Equal ("127.0.0.1", sink.Args[3]);
 			Assert.Contains ("n_Invoke_IJLjava_lang_Object_Ljava_lang_String_I", sink.Stack);
 			Assert.True (JavaVM.IsInstanceOf (JavaVM.FromHandle (sink.Handle), "com/company/NetSDK/CB_fMessageCallBack"));
+		}
+
+		[Fact]
+		public void JavaEnumHasOneObjectPerConstantValuesInDeclaredOrderAndValueOf ()
+		{
+			var all = LCSmartConfig.ConfigType.LCConfigWifiTypeALL;
+
+			Assert.NotNull (all);
+			Assert.Same (all, LCSmartConfig.ConfigType.LCConfigWifiTypeALL);
+			Assert.Equal ("LCConfigWifi_Type_ALL", all.ToString ());
+			Assert.Equal (new[] { "LCConfigWifi_Broadcast", "LCConfigWifi_Broadcast_Multicast", "LCConfigWifi_Type_ALL",
+				"LCConfigWifi_Type_Audio", "LCConfigWifi_Type_Audio_Broadcast", "LCConfigWifi_Type_Audio_Multicast",
+				"LCConfigWifi_Type_Multicast", "LCConfigWifi_Type_NONE" }, LCSmartConfig.ConfigType.Values ().Select (v => v.ToString ()));
+			Assert.Same (all, LCSmartConfig.ConfigType.Values ()[2]);
+			Assert.Same (all, LCSmartConfig.ConfigType.ValueOf ("LCConfigWifi_Type_ALL"));
+			var e = Assert.Throws<JavaException> (() => LCSmartConfig.ConfigType.ValueOf ("LCConfigWifiTypeALL"));
+			Assert.StartsWith ("java.lang.IllegalArgumentException", e.Message);
 		}
 	}
 }

@@ -168,10 +168,12 @@ namespace JavaStandIn
 			return $"{o.ClassName.Replace ('/', '.')}@{o.Handle:x}";
 		}
 
-		/// <summary>The class object ("java/lang/Class", Value = JNI name) of a class; it also holds the static fields.</summary>
+		/// <summary>The class object ("java/lang/Class", Value = JNI name) of a class; it also holds the static fields
+		/// (an enum class's constants, made with it).</summary>
 		internal static JObject ClassObject (string className) => classObjects.GetOrAdd (className, n => {
 			var o = New ("java/lang/Class");
 			o.Value = n;
+			JavaLangEnum.Initialize (o, n);
 			return o;
 		});
 
@@ -181,7 +183,8 @@ namespace JavaStandIn
 
 	/// <summary>
 	/// Marks a Java-side stand-in class. Assemblies whose name ends in ".Java" (loaded, or found beside
-	/// the app) are searched for them. Its superclass and interfaces are those of the binding.
+	/// the app) and Mono.Android itself (java.lang.Enum) are searched for them. Its superclass and
+	/// interfaces are those of the binding.
 	/// </summary>
 	[AttributeUsage (AttributeTargets.Class)]
 	public sealed class JavaClassAttribute : Attribute

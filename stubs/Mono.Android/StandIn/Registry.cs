@@ -125,7 +125,7 @@ namespace JavaStandIn
 							continue;
 						any = true;
 						string n = a.GetName ().Name ?? "";
-						if (n.EndsWith (".Java", StringComparison.Ordinal))
+						if (n.EndsWith (".Java", StringComparison.Ordinal) || n == "Mono.Android")
 							ScanJavaSide (a);
 						if (n == "Mono.Android" || a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"))
 							ScanManaged (a);
