@@ -1,5 +1,6 @@
 // The device SDK's Java side beyond the members the app calls: StartLogin reporting through its
-// callback, and a member the device stand-in does not offer answering "not supported".
+// callback, a member the device stand-in does not offer answering "not supported", and structures
+// built with counts.
 using System.Collections.Concurrent;
 using Com.Company.NetSDK;
 using DeviceStandIn;
@@ -41,6 +42,36 @@ namespace OBTELIX.Tests
 			Assert.False (INetSDK.SnapPictureToFile (1, new NET_IN_SNAP_PIC_TO_FILE_PARAM (), new NET_OUT_SNAP_PIC_TO_FILE_PARAM (), 3000));
 			// The stand-in's NET_UNSUPPORTED: the binding has no constant for it.
 			Assert.Equal (5, INetSDK.GetLastError ());
+		}
+
+		[Fact]
+		public void StructureBuiltWithACountHasItsCountFieldAndThatManyElements ()
+		{
+			var presets = new NET_PTZ_PRESET_LIST (16);
+			Assert.Equal (16, presets.DwMaxPresetNum);
+			Assert.Equal (16, presets.PstuPtzPorsetList.Count);
+			Assert.All (presets.PstuPtzPorsetList, Assert.NotNull);
+
+			var cameras = new NET_IN_CAMERASTATE (4);
+			Assert.Equal (4, cameras.NChannels);
+			Assert.Equal (new[] { 0, 0, 0, 0 }, cameras.PChannels);
+		}
+
+		[Fact]
+		public void MonitorWallSceneBuildsItsScenesWindowsAndSourcesWithTheFollowingCounts ()
+		{
+			var wall = new SDK_MONITORWALL_SCENE (1, 1, 1, 4, 2);
+
+			Assert.Equal (1, wall.NMaxSplitSceneCount);
+			var scene = Assert.Single (wall.PstuSplitScene);
+			Assert.Equal (4, scene.NMaxWndCount);
+			Assert.Equal (4, scene.PstuWnds.Count);
+			Assert.All (scene.PstuWnds, window => {
+				var device = window.StuSource.StuRemoteDevice;
+				Assert.Equal (2, device.NMaxVideoInputCount);
+				Assert.Equal (2, device.PstuVideoInputs.Count);
+				Assert.All (device.PstuVideoInputs, Assert.NotNull);
+			});
 		}
 	}
 }
