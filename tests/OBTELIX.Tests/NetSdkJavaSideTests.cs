@@ -1,5 +1,5 @@
 // The device SDK's Java side beyond the members the app calls: StartLogin reporting through its
-// callback, and a member the device stand-in does not offer answering "not supported".
+// callback, a member the device stand-in does not offer answering "not supported", and the time helpers.
 using System.Collections.Concurrent;
 using Com.Company.NetSDK;
 using DeviceStandIn;
@@ -41,6 +41,21 @@ namespace OBTELIX.Tests
 			Assert.False (INetSDK.SnapPictureToFile (1, new NET_IN_SNAP_PIC_TO_FILE_PARAM (), new NET_OUT_SNAP_PIC_TO_FILE_PARAM (), 3000));
 			// The stand-in's NET_UNSUPPORTED: the binding has no constant for it.
 			Assert.Equal (5, INetSDK.GetLastError ());
+		}
+
+		[Fact]
+		public void TimeHelpersWorkFromTheFields ()
+		{
+			var time = new NET_TIME ();
+			time.SetTime (2024, 3, 7, 9, 5, 1);
+			Assert.Equal ((2024L, 3L, 7L, 9L, 5L, 1L), (time.DwYear, time.DwMonth, time.DwDay, time.DwHour, time.DwMinute, time.DwSecond));
+
+			var ex = new NET_TIME_EX { DwYear = 2024, DwMonth = 3, DwDay = 7, DwHour = 9, DwMinute = 5, DwSecond = 1 };
+			Assert.Equal ("2024-03-07 09:05:01", ex.ToStringTime ());
+
+			var sect = new SDK_TSECT { IBeginHour = 8, IBeginMin = 0, IBeginSec = 5, IEndHour = 17, IEndMin = 30, IEndSec = 9 };
+			Assert.Equal ("08:00:05", sect.ToStartString ());
+			Assert.Equal ("17:30:09", sect.ToEndString ());
 		}
 	}
 }
