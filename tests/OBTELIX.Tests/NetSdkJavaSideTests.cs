@@ -1,6 +1,6 @@
 // The device SDK's Java side beyond the members the app calls: StartLogin reporting through its
-// callback, a member the device stand-in does not offer answering "not supported", and structures
-// built with counts.
+// callback, a member the device stand-in does not offer answering "not supported", structures
+// built with counts, and the time helpers.
 using System.Collections.Concurrent;
 using Com.Company.NetSDK;
 using DeviceStandIn;
@@ -72,6 +72,21 @@ namespace OBTELIX.Tests
 				Assert.Equal (2, device.PstuVideoInputs.Count);
 				Assert.All (device.PstuVideoInputs, Assert.NotNull);
 			});
+		}
+
+		[Fact]
+		public void TimeHelpersWorkFromTheFields ()
+		{
+			var time = new NET_TIME ();
+			time.SetTime (2024, 3, 7, 9, 5, 1);
+			Assert.Equal ((2024L, 3L, 7L, 9L, 5L, 1L), (time.DwYear, time.DwMonth, time.DwDay, time.DwHour, time.DwMinute, time.DwSecond));
+
+			var ex = new NET_TIME_EX { DwYear = 2024, DwMonth = 3, DwDay = 7, DwHour = 9, DwMinute = 5, DwSecond = 1 };
+			Assert.Equal ("2024-03-07 09:05:01", ex.ToStringTime ());
+
+			var sect = new SDK_TSECT { IBeginHour = 8, IBeginMin = 0, IBeginSec = 5, IEndHour = 17, IEndMin = 30, IEndSec = 9 };
+			Assert.Equal ("08:00:05", sect.ToStartString ());
+			Assert.Equal ("17:30:09", sect.ToEndString ());
 		}
 	}
 }
