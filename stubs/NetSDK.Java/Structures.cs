@@ -98,44 +98,61 @@ namespace NetSDK.Java
 			return o;
 		}
 
-		[JavaClass (P + "CFG_ANALYSEGLOBAL_INFO")] static class CFG_ANALYSEGLOBAL_INFO { [JavaMethod ("<init>", "(II)V")] static void New (JObject o, int a, int b) => Build (o, a, b); }
-		[JavaClass (P + "CFG_ANALYSERULES_INFO")] static class CFG_ANALYSERULES_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "CFG_ANALYSESOURCE_INFO")] static class CFG_ANALYSESOURCE_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "CFG_AUDIO_MATRIX_SILENCE")] static class CFG_AUDIO_MATRIX_SILENCE { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "CFG_AUDIO_SPIRIT")] static class CFG_AUDIO_SPIRIT { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "CFG_COMMGLOBAL_INFO")] static class CFG_COMMGLOBAL_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "CFG_SCENE_INFO")] static class CFG_SCENE_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "CFG_VIDEOIN_EXPOSURE_INFO")] static class CFG_VIDEOIN_EXPOSURE_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "DEV_EVENT_POS_EXCHANGE_INFO")] static class DEV_EVENT_POS_EXCHANGE_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "DEV_EVENT_TRAFFIC_OVERSPEED_INFO")] static class DEV_EVENT_TRAFFIC_OVERSPEED_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "EVENT_COMM_INFO")] static class EVENT_COMM_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "MEDIA_QUERY_TRAFFICCAR_PARAM")] static class MEDIA_QUERY_TRAFFICCAR_PARAM { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_ACCESSPOINT_INFO")] static class NET_ACCESSPOINT_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_AP_FILTER")] static class NET_AP_FILTER { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_AP_WORKPATTERN")] static class NET_AP_WORKPATTERN { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_COAXIAL_ALARMLOCAL_INFO")] static class NET_COAXIAL_ALARMLOCAL_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_EXALARMCHANNELS")] static class NET_EXALARMCHANNELS { [JavaMethod ("<init>", "(II)V")] static void New (JObject o, int a, int b) => Build (o, a, b); }
-		[JavaClass (P + "NET_FURTHEST_RECORD_TIME")] static class NET_FURTHEST_RECORD_TIME { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_IN_ADD_MOBILE_PUSHER_NOTIFICATION")] static class NET_IN_ADD_MOBILE_PUSHER_NOTIFICATION { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_IN_AUDIO_MATRIX_SILENCE")] static class NET_IN_AUDIO_MATRIX_SILENCE { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_IN_CAMERASTATE")] static class NET_IN_CAMERASTATE { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_IN_SET_SPLIT_SOURCE")] static class NET_IN_SET_SPLIT_SOURCE { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_IN_SPLIT_CLOSE_WINDOWS")] static class NET_IN_SPLIT_CLOSE_WINDOWS { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_IN_WM_SET_FISH_EYE_PARAM")] static class NET_IN_WM_SET_FISH_EYE_PARAM { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_MOBILE_PUSH_NOTIFY")] static class NET_MOBILE_PUSH_NOTIFY { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_MOBILE_PUSH_NOTIFY_CFG")] static class NET_MOBILE_PUSH_NOTIFY_CFG { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_NETAPP_ACCESSPOINT")] static class NET_NETAPP_ACCESSPOINT { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_OUT_GET_COM_PORT_DEVICE_CHANNEL_INFO")] static class NET_OUT_GET_COM_PORT_DEVICE_CHANNEL_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_OUT_GET_TOUR_SOURCE")] static class NET_OUT_GET_TOUR_SOURCE { [JavaMethod ("<init>", "(II)V")] static void New (JObject o, int a, int b) => Build (o, a, b); }
-		[JavaClass (P + "NET_PTZ_PRESET_LIST")] static class NET_PTZ_PRESET_LIST { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "NET_SELFCHECK_INFO")] static class NET_SELFCHECK_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "SDK_IN_REMOVE_REMOTE_FILES")] static class SDK_IN_REMOVE_REMOTE_FILES { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "SDK_MATRIX_CAMERA_INFO")] static class SDK_MATRIX_CAMERA_INFO { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "SDK_MONITORWALL_SCENE")] static class SDK_MONITORWALL_SCENE { [JavaMethod ("<init>", "(IIIII)V")] static void New (JObject o, int a, int b, int c, int d, int e) => Build (o, a, b, c, d, e); }
-		[JavaClass (P + "SDK_REMOTE_DEVICE")] static class SDK_REMOTE_DEVICE { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "SDK_SPLIT_SCENE")] static class SDK_SPLIT_SCENE { [JavaMethod ("<init>", "(II)V")] static void New (JObject o, int a, int b) => Build (o, a, b); }
-		[JavaClass (P + "SDK_SPLIT_WINDOW")] static class SDK_SPLIT_WINDOW { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "SDK_SPLIT_WND_SOURCE")] static class SDK_SPLIT_WND_SOURCE { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
-		[JavaClass (P + "SDKDEV_VEHICLE_WIFI_AP_CFG_EX")] static class SDKDEV_VEHICLE_WIFI_AP_CFG_EX { [JavaMethod ("<init>", "(I)V")] static void New (JObject o, int a) => Build (o, a); }
+		[JavaClass (P + "CFG_ANALYSERULES_INFO")]
+		[JavaClass (P + "CFG_ANALYSESOURCE_INFO")]
+		[JavaClass (P + "CFG_AUDIO_MATRIX_SILENCE")]
+		[JavaClass (P + "CFG_AUDIO_SPIRIT")]
+		[JavaClass (P + "CFG_COMMGLOBAL_INFO")]
+		[JavaClass (P + "CFG_SCENE_INFO")]
+		[JavaClass (P + "CFG_VIDEOIN_EXPOSURE_INFO")]
+		[JavaClass (P + "DEV_EVENT_POS_EXCHANGE_INFO")]
+		[JavaClass (P + "DEV_EVENT_TRAFFIC_OVERSPEED_INFO")]
+		[JavaClass (P + "EVENT_COMM_INFO")]
+		[JavaClass (P + "MEDIA_QUERY_TRAFFICCAR_PARAM")]
+		[JavaClass (P + "NET_ACCESSPOINT_INFO")]
+		[JavaClass (P + "NET_AP_FILTER")]
+		[JavaClass (P + "NET_AP_WORKPATTERN")]
+		[JavaClass (P + "NET_COAXIAL_ALARMLOCAL_INFO")]
+		[JavaClass (P + "NET_FURTHEST_RECORD_TIME")]
+		[JavaClass (P + "NET_IN_ADD_MOBILE_PUSHER_NOTIFICATION")]
+		[JavaClass (P + "NET_IN_AUDIO_MATRIX_SILENCE")]
+		[JavaClass (P + "NET_IN_CAMERASTATE")]
+		[JavaClass (P + "NET_IN_SET_SPLIT_SOURCE")]
+		[JavaClass (P + "NET_IN_SPLIT_CLOSE_WINDOWS")]
+		[JavaClass (P + "NET_IN_WM_SET_FISH_EYE_PARAM")]
+		[JavaClass (P + "NET_MOBILE_PUSH_NOTIFY")]
+		[JavaClass (P + "NET_MOBILE_PUSH_NOTIFY_CFG")]
+		[JavaClass (P + "NET_NETAPP_ACCESSPOINT")]
+		[JavaClass (P + "NET_OUT_GET_COM_PORT_DEVICE_CHANNEL_INFO")]
+		[JavaClass (P + "NET_PTZ_PRESET_LIST")]
+		[JavaClass (P + "NET_SELFCHECK_INFO")]
+		[JavaClass (P + "SDK_IN_REMOVE_REMOTE_FILES")]
+		[JavaClass (P + "SDK_MATRIX_CAMERA_INFO")]
+		[JavaClass (P + "SDK_REMOTE_DEVICE")]
+		[JavaClass (P + "SDK_SPLIT_WINDOW")]
+		[JavaClass (P + "SDK_SPLIT_WND_SOURCE")]
+		[JavaClass (P + "SDKDEV_VEHICLE_WIFI_AP_CFG_EX")]
+		static class OneCount
+		{
+			[JavaMethod ("<init>", "(I)V")]
+			static void New (JObject o, int a) => Build (o, a);
+		}
+
+		[JavaClass (P + "CFG_ANALYSEGLOBAL_INFO")]
+		[JavaClass (P + "NET_EXALARMCHANNELS")]
+		[JavaClass (P + "NET_OUT_GET_TOUR_SOURCE")]
+		[JavaClass (P + "SDK_SPLIT_SCENE")]
+		static class TwoCounts
+		{
+			[JavaMethod ("<init>", "(II)V")]
+			static void New (JObject o, int a, int b) => Build (o, a, b);
+		}
+
+		[JavaClass (P + "SDK_MONITORWALL_SCENE")]
+		static class FiveCounts
+		{
+			[JavaMethod ("<init>", "(IIIII)V")]
+			static void New (JObject o, int a, int b, int c, int d, int e) => Build (o, a, b, c, d, e);
+		}
 	}
 }

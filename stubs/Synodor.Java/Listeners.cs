@@ -9,19 +9,9 @@ using JavaStandIn;
 namespace SynodorJava
 {
 	[JavaClass ("com/synodor/opensdk/listener/PrideNix_EventListener", Fallback = nameof (Nothing))]
-	static class PrideNixEventListenerJava
-	{
-		static object? Nothing (JObject? self, string name, string signature, object?[] args) => null;
-	}
-
 	[JavaClass ("com/synodor/opensdk/listener/PrideNix_DownloadListener", Fallback = nameof (Nothing))]
-	static class PrideNixDownloadListenerJava
-	{
-		static object? Nothing (JObject? self, string name, string signature, object?[] args) => null;
-	}
-
 	[JavaClass ("com/synodor/opensdk/listener/PrideNix_TalkerListener", Fallback = nameof (Nothing))]
-	static class PrideNixTalkerListenerJava
+	static class PrideNixListenerBaseJava
 	{
 		static object? Nothing (JObject? self, string name, string signature, object?[] args) => null;
 	}

@@ -184,9 +184,10 @@ namespace JavaStandIn
 	/// <summary>
 	/// Marks a Java-side stand-in class. Assemblies whose name ends in ".Java" (loaded, or found beside
 	/// the app) and Mono.Android itself (java.lang.Enum) are searched for them. Its superclass and
-	/// interfaces are those of the binding.
+	/// interfaces are those of the binding. One C# class may stand in for several Java classes that do the
+	/// same, one attribute each.
 	/// </summary>
-	[AttributeUsage (AttributeTargets.Class)]
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
 	public sealed class JavaClassAttribute : Attribute
 	{
 		public JavaClassAttribute (string name) { Name = name; }

@@ -159,8 +159,7 @@ namespace JavaStandIn
 			static void ScanJavaSide (Assembly a)
 			{
 				foreach (var t in TypesOf (a)) {
-					var jc = t.GetCustomAttribute<JavaClassAttribute> (false);
-					if (jc != null)
+					foreach (var jc in t.GetCustomAttributes<JavaClassAttribute> (false))
 						javaSide[jc.Name] = t;
 				}
 			}
@@ -232,7 +231,7 @@ namespace JavaStandIn
 						: new ClassInfo { Super = name == "java/lang/Object" ? null : "java/lang/Object", Generation = generation };
 					if (javaSide.TryGetValue (name, out var js)) {
 						info.Known = true;
-						string? fallback = js.GetCustomAttribute<JavaClassAttribute> (false)!.Fallback;
+						string? fallback = js.GetCustomAttributes<JavaClassAttribute> (false).First (jc => jc.Name == name).Fallback;
 						if (fallback != null)
 							info.Fallback = js.GetMethod (fallback, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 								?? throw new JavaException ($"{js}: no fallback method {fallback}.");
