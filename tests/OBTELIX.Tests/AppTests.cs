@@ -131,7 +131,7 @@ namespace OBTELIX.Tests
 			Assert.Contains (et.ImgPath, app.AlarmFile);
 		}
 
-		[Fact] // jobs 2 and 3: no NVR user name runs the alarm server; SetState(false) stops it
+		[Fact] // jobs 2 and 3: no NVR user name runs the alarm server; SetState(false) stops it; a taken port fails it
 		public void SetState_WithoutNvrUser_RunsAlarmServerThatPushedAlarmsReach ()
 		{
 			int port = FreePort ();
@@ -146,6 +146,11 @@ namespace OBTELIX.Tests
 			app.OptAlarm.SetState (false);
 			Assert.False (app.OptAlarm.AlarmPointServer);
 			Assert.ThrowsAny<SocketException> (() => pusher.Alarm ("7"));
+
+			using var taken = new TcpListener (IPAddress.Loopback, port);
+			taken.Start ();
+			Assert.False (app.OptAlarm.SetState (true));
+			Assert.False (app.OptAlarm.AlarmPointServer);
 		}
 
 		[Fact] // job 2
@@ -157,19 +162,23 @@ namespace OBTELIX.Tests
 			WaitFor (() => nvr.Sessions == 0 && camera.Sessions == 0, "both logged out");
 		}
 
-		[Theory] // jobs 4 and 5: a refused login logs out and cleans up (SDK-wide)
+		[Theory] // jobs 4 and 5: a refused login logs out, clears its flag and leaves the other session
 		[InlineData ("NVR")]
 		[InlineData ("Camera")]
 		public void RefusedLogin_LogsOutAndCleansUp (string refused)
 		{
 			Launch (nvrPassword: refused == "NVR" ? "wrong" : null, cameraPassword: refused == "Camera" ? "wrong" : null);
-			Device bad = refused == "NVR" ? nvr : camera;
+			Device bad = refused == "NVR" ? nvr : camera, good = refused == "NVR" ? camera : nvr;
 			Assert.Equal (1, bad.RefusedLogins);
 			Assert.Equal (0, bad.Sessions);
-			if (refused == "NVR") // the camera logs in after the NVR's clean-up
-				Assert.Equal (1, camera.Listeners);
-			else // the camera's clean-up also ends the NVR session
-				WaitFor (() => nvr.Sessions == 0, "NVR session cleaned up");
+			Assert.Equal (refused == "Camera", app.OptAlarm.IsLoginNvr);
+			// the flag is false again, so a retry logs in anew and reports the refusal
+			Assert.False (refused == "NVR" ? app.OptAlarm.LoginNvr (true) : app.OptAlarm.LoginCamera (true));
+			Assert.Equal (2, bad.RefusedLogins);
+			// no SDK-wide clean-up: the other session still listens and its alarms reach the app
+			good.Alarm ("7");
+			WaitFor (() => app.EventItemList.Count == 1, "alarm from the other device");
+			Assert.Equal ((1, 1), (good.Sessions, good.Listeners));
 		}
 
 		static int FreePort ()

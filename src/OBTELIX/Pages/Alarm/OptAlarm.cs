@@ -51,9 +51,9 @@ namespace OBTELIX.Pages.Alarm
 
                 if (AlarmPointServer == true)
                 {
-                    // The returned handle is stored without a check, and AlarmPointServer stays
-                    // true even if the start gives back IntPtr.Zero.
+                    // AlarmPointServer stays true only if the start gives back a handle.
                     m_hAlarmServer = (IntPtr)INetSDK.ListenServer(NVR_IP, (short)NVR_PORT, 0, m_ServiceCallBack);
+                    AlarmPointServer = m_hAlarmServer != IntPtr.Zero;
                 }
                 else
                 {
@@ -62,8 +62,8 @@ namespace OBTELIX.Pages.Alarm
                     m_hAlarmServer = IntPtr.Zero;
                 }
             }
-            // This echoes the requested state, not whether the SDK call succeeded.
-            return isPointServer;
+            // This reports whether the server runs, so a failed start returns false.
+            return AlarmPointServer;
         }
         #endregion
         #region 报警服务端模块 通过登入NVR获取报警服务（NVR）
@@ -86,8 +86,8 @@ namespace OBTELIX.Pages.Alarm
             if (result == false)
             {
                 IsLoginNvr = isLoginNvr;
-                // IsLoginNvr is set before any SDK call, so a failed login or listen still leaves
-                // it true.
+                // IsLoginNvr is set before any SDK call; a failed login or listen sets it back to
+                // false.
                 if (!IsLoginNvr)
                 {
                     bool bReturn = INetSDK.StopListen((long)m_hLoginNvr);
@@ -112,7 +112,9 @@ namespace OBTELIX.Pages.Alarm
                         try { INetSDK.StopListen((long)hLoginId); } catch (Exception e) { }
 
                         m_hLoginNvr = IntPtr.Zero;
-                        INetSDK.Cleanup();
+                        IsLoginNvr = false;
+                        // Cleanup is SDK-wide, so it is left out while the camera session runs.
+                        if (!IsLoginCamera) { INetSDK.Cleanup(); }
                     }
                     else//成功后启动报警监听
                     {
@@ -129,13 +131,14 @@ namespace OBTELIX.Pages.Alarm
                             }
                             catch (Exception e) { }
                             m_hLoginNvr = IntPtr.Zero;
-                            INetSDK.Cleanup();
+                            IsLoginNvr = false;
+                            if (!IsLoginCamera) { INetSDK.Cleanup(); }
                         }
                     }
                 }
             }
-            // This reports the requested state, not the result of the login or the listen.
-            return isLoginNvr;
+            // This reports the session's state, so a failed login or listen returns false.
+            return IsLoginNvr;
         }
         #endregion
         #region 报警服务端模块 通过登入独立摄像机获取报警服务（NVR）
@@ -154,7 +157,7 @@ namespace OBTELIX.Pages.Alarm
             bool result = isLoginCamera == IsLoginCamera;
             if (result == false)
             {
-                // The flag changes before the SDK calls and is not rolled back if they fail.
+                // The flag changes before the SDK calls and is set back to false if they fail.
                 IsLoginCamera = isLoginCamera;
 
                 if (!IsLoginCamera)
@@ -179,7 +182,10 @@ namespace OBTELIX.Pages.Alarm
                         try { INetSDK.StopListen((long)hLoginId); } catch (Exception e) { }
 
                         m_OpenCamera = IntPtr.Zero;
-                        INetSDK.Cleanup();
+                        IsLoginCamera = false;
+                        // Cleanup is SDK-wide, so it is left out while the NVR session or the
+                        // alarm server runs.
+                        if (!IsLoginNvr && !AlarmPointServer) { INetSDK.Cleanup(); }
                     }
                     else//成功后启动报警监听
                     {
@@ -196,13 +202,14 @@ namespace OBTELIX.Pages.Alarm
                             }
                             catch (Exception e) { }
                             m_OpenCamera = IntPtr.Zero;
-                            INetSDK.Cleanup();
+                            IsLoginCamera = false;
+                            if (!IsLoginNvr && !AlarmPointServer) { INetSDK.Cleanup(); }
                         }
                     }
                 }
             }
-            // This echoes the requested state, as LoginNvr does.
-            return isLoginCamera;
+            // This reports the session's state, as LoginNvr does.
+            return IsLoginCamera;
 
         }
         #endregion
