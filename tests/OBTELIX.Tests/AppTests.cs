@@ -131,6 +131,22 @@ namespace OBTELIX.Tests
 			Assert.Contains (et.ImgPath, app.AlarmFile);
 		}
 
+		[Fact] // job 7: a snapshot that comes in two chunks is saved whole
+		public void Snapshot_InTwoChunks_IsWrittenWhole ()
+		{
+			var download = new OptAlarm.DownLoadThread ();
+			int half = snapshot.Length / 2;
+			IntPtr chunk = System.Runtime.InteropServices.Marshal.AllocHGlobal (snapshot.Length);
+			try {
+				System.Runtime.InteropServices.Marshal.Copy (snapshot, 0, chunk, snapshot.Length);
+				download.DownLoadFileCallBack (IntPtr.Zero, snapshot.Length, half, chunk);
+				download.DownLoadFileCallBack (IntPtr.Zero, snapshot.Length, snapshot.Length - half, chunk + half);
+			} finally {
+				System.Runtime.InteropServices.Marshal.FreeHGlobal (chunk);
+			}
+			Assert.Equal (snapshot, File.ReadAllBytes (download.FilePath));
+		}
+
 		[Fact] // jobs 2 and 3: no NVR user name runs the alarm server; SetState(false) stops it
 		public void SetState_WithoutNvrUser_RunsAlarmServerThatPushedAlarmsReach ()
 		{

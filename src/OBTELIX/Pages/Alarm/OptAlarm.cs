@@ -372,13 +372,12 @@ namespace OBTELIX.Pages.Alarm
                 }
                 else
                 {
-                    // The path uses only the day folder and the time in seconds, for example
-                    // file_20240105/143022.jpg, so two chunks in the same second overwrite each
-                    // other.
-                    filePath = $"{Directory.CreateDirectory(Android.OS.Environment.ExternalStorageDirectory + "/jar文件存放处/update/file/file_" + DateTime.Now.ToString("yyyyMMdd")).FullName}/{DateTime.Now.ToString("HHmmss")}.jpg";
-                    // FileMode.Create truncates an existing file, so each chunk replaces the file
-                    // instead of adding to it.
-                    FileStream stream = new FileStream(filePath, FileMode.Create);
+                    // The first chunk of this download fixes the path from the day folder and the
+                    // time in seconds, for example file_20240105/143022.jpg, and creates the file
+                    // (replacing an older one of that name); each later chunk is appended to it.
+                    FileMode mode = filePath == null ? FileMode.Create : FileMode.Append;
+                    filePath ??= $"{Directory.CreateDirectory(Android.OS.Environment.ExternalStorageDirectory + "/jar文件存放处/update/file/file_" + DateTime.Now.ToString("yyyyMMdd")).FullName}/{DateTime.Now.ToString("HHmmss")}.jpg";
+                    FileStream stream = new FileStream(filePath, mode);
                     byte[] bytes = new byte[nDownLoadSize];
                     // The chunk is copied from dwUser, reading nDownLoadSize bytes from that
                     // pointer.
