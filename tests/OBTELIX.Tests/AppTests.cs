@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using DeviceStandIn;
@@ -129,6 +130,24 @@ namespace OBTELIX.Tests
 			Assert.Equal (snapshot, File.ReadAllBytes (et.ImgPath));
 			Assert.Equal (8, et.Bitmap.Width);
 			Assert.Contains (et.ImgPath, app.AlarmFile);
+		}
+
+		[Fact] // job 7: a snapshot that comes in two chunks is saved whole, and the next download in the same second keeps it
+		public void Snapshot_InTwoChunks_IsWrittenWholeAndKeptFromTheNextDownload ()
+		{
+			OptAlarm.DownLoadThread download = new OptAlarm.DownLoadThread (), next = new OptAlarm.DownLoadThread ();
+			int half = snapshot.Length / 2;
+			IntPtr chunk = Marshal.AllocHGlobal (snapshot.Length);
+			try {
+				Marshal.Copy (snapshot, 0, chunk, snapshot.Length);
+				download.DownLoadFileCallBack ((IntPtr) 1, snapshot.Length, half, chunk);
+				download.DownLoadFileCallBack ((IntPtr) 1, snapshot.Length, snapshot.Length - half, chunk + half);
+				next.DownLoadFileCallBack ((IntPtr) 2, half, half, chunk);
+			} finally {
+				Marshal.FreeHGlobal (chunk);
+			}
+			Assert.Equal (snapshot, File.ReadAllBytes (download.FilePath));
+			Assert.Equal (snapshot [..half], File.ReadAllBytes (next.FilePath));
 		}
 
 		[Fact] // jobs 2 and 3: no NVR user name runs the alarm server; SetState(false) stops it; a taken port fails it
